@@ -1,9 +1,7 @@
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Util;
 using Welririx.Core.Attributes;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using System;
 using System.CodeDom.Compiler;
 
@@ -184,7 +182,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           _predictiveCurveBaseData.SetNotNull("CURVEGROUP");
         }
 
-        r = GetChild("Welririx.AssetManagement.AssetAnalysis.CurveGroup", "CurveGroup", out nc);
+        r = GetChild("Welririx.AssetManagement.AssetAnalysis.CurveGroup", "CurveGroup", ref nc);
         if (r[0].Code == (long)StandardResultCode.CREATE_CHILD)
         {
           (nc as ICurveGroup).Code = _predictiveCurveBaseData.CURVEGROUP;
@@ -244,7 +242,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           _predictiveCurveBaseData.SetNotNull("CURVETYPE");
         }
 
-        r = GetChild("Welririx.AssetManagement.AssetAnalysis.CurveType", "CurveType", out nc);
+        r = GetChild("Welririx.AssetManagement.AssetAnalysis.CurveType", "CurveType", ref nc);
         if (r[0].Code == (long)StandardResultCode.CREATE_CHILD)
         {
           (nc as ICurveType).Code = _predictiveCurveBaseData.CURVETYPE;
@@ -567,7 +565,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
       {
         IComponent nc = null;
 
-        Result r = GetChild("Welririx.AssetManagement.AssetAnalysis.PredictiveCurvePointCollection", "PredictiveCurvePoints", out nc);
+        Result r = GetChild("Welririx.AssetManagement.AssetAnalysis.PredictiveCurvePointCollection", "PredictiveCurvePoints", ref nc);
         if (r[0].Code == (long)StandardResultCode.CREATE_CHILD)
         {
           // Set the Parent Properties when it is a cascade child but not with the Child is a blank component

@@ -4,7 +4,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using System.Xml.Serialization;
-using Welririx.Core.ServerApplication;
 using System.Runtime.Serialization;
 
 using Welririx.AssetManagement.AssetAnalysis;

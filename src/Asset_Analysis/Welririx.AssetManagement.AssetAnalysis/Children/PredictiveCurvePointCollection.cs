@@ -3,8 +3,6 @@
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.ServerApplication;
-	using Welririx.Common;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 

@@ -6,7 +6,6 @@ using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core.ServerApplication;
 
 #pragma warning disable 1591
 

@@ -1,7 +1,6 @@
 using Welririx.AssetManagement.AssetAnalysis;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Runtime;
 using System;
 
 namespace Welririx.AssetManagement.AssetAnalysis

@@ -1,13 +1,8 @@
 #region Using Directives
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement.AssetLifecycle;
-using Welririx.AssetManagement.ResourceManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Dependency;
-using Welririx.Core.Pool;
-using Welririx.Core.Security;
 using System.Runtime.Serialization;
 using System;
 using System.CodeDom.Compiler;

@@ -1,0 +1,115 @@
+// Stand-in for the vendor's application server framework (Welririx.Core): collections of business components.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+	public interface IComponentCollection : IComponent, IEnumerable
+	{
+		int Count { get; }
+		IComponent this[int index] { get; }
+		int MaxRecords { get; set; }
+		Result Add(IComponent item);
+		Result Remove(IComponent item);
+		Result Clear();
+		Result Load(bool reload);
+		void SetOrderBy(string column, OrderByDirection direction);
+	}
+
+	/// <summary>
+	/// A collection of components of the child moniker's type. Its data store holds the filter: the columns set there
+	/// (a child collection's parent key, set by the generated getter) select the rows it loads.
+	/// </summary>
+	[Serializable]
+	public abstract class ComponentCollection : Component, IComponentCollection
+	{
+		private List<IComponent> m_items = new List<IComponent>();
+		private readonly List<Tuple<string, OrderByDirection>> m_orderBy = new List<Tuple<string, OrderByDirection>>();
+
+		protected ComponentCollection() { }
+		protected ComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		protected virtual string ChildMoniker { get { return null; } }
+
+		internal List<IComponent> Items { get { return m_items; } }
+
+		public int MaxRecords { get; set; }
+
+		public override bool CanAutoLoad(string column) { return false; }
+
+		/// <summary>A child collection loads itself on first use when its filter is set.</summary>
+		private void EnsureLoaded()
+		{
+			if (IsLoaded || m_bLoadTried || m_bBusy) return;
+			m_bLoadTried = true;
+			if (Parent != null && Filter().Count > 0 && m_items.Count == 0)
+				Load();
+		}
+
+		private List<Tuple<string, object>> Filter()
+		{
+			return StoredColumns.Where(c => !IsNull(c)).Select(c => Tuple.Create(c, DbValue(c))).ToList();
+		}
+
+		public int Count { get { EnsureLoaded(); return m_items.Count; } }
+		public IComponent this[int index] { get { EnsureLoaded(); return m_items[index]; } }
+
+		public IEnumerator GetEnumerator()
+		{
+			EnsureLoaded();
+			return m_items.ToList().GetEnumerator();
+		}
+
+		public Result Add(IComponent item)
+		{
+			EnsureLoaded();
+			if (!m_items.Contains(item))
+			{
+				m_items.Add(item);
+				((Component)item).Parent = this;
+			}
+			return Result.Success;
+		}
+
+		public Result Remove(IComponent item)
+		{
+			m_items.Remove(item);
+			return Result.Success;
+		}
+
+		public Result Clear()
+		{
+			m_items.Clear();
+			return Result.Success;
+		}
+
+		public void SetOrderBy(string column, OrderByDirection direction)
+		{
+			m_orderBy.RemoveAll(o => string.Equals(o.Item1, column, StringComparison.OrdinalIgnoreCase));
+			m_orderBy.Add(Tuple.Create(column.ToUpper(), direction));
+		}
+
+		public override Result Load() { return Load(true); }
+
+		/// <summary>Reads the rows that match the filter, in the order set, at most MaxRecords.</summary>
+		public Result Load(bool reload)
+		{
+			List<IComponent> items = new List<IComponent>();
+			DataStore.Select(Schema, Filter(), m_orderBy, MaxRecords, row =>
+			{
+				Component c = (Component)ServerApplication.NewComponent(ChildMoniker, UserInfo);
+				c.ApplyRow(row);
+				c.Parent = this;
+				items.Add(c);
+			}, true);
+			m_items = items;
+			IsLoaded = true;
+			m_bLoadTried = true;
+			return items.Count == 0 ? Result.NoDataFound : Result.Success;
+		}
+	}
+}
