@@ -11,7 +11,7 @@ using Welririx.Core.Data;
 
 namespace Welririx.Core
 {
-	public static class ServerApplication
+	public static partial class ServerApplication
 	{
 		private static readonly Dictionary<string, Type> s_types = new Dictionary<string, Type>();
 

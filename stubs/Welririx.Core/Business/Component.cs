@@ -36,7 +36,7 @@ namespace Welririx.Core.Business
 	}
 
 	[Serializable]
-	public abstract class Component : IComponent
+	public abstract partial class Component : IComponent
 	{
 		protected string m_sTableName;
 		private readonly List<DBRef> m_keyColumns = new List<DBRef>();

@@ -25,7 +25,7 @@ namespace Welririx.Core.Business
 	/// (a child collection's parent key, set by the generated getter) select the rows it loads.
 	/// </summary>
 	[Serializable]
-	public abstract class ComponentCollection : Component, IComponentCollection
+	public abstract partial class ComponentCollection : Component, IComponentCollection
 	{
 		private List<IComponent> m_items = new List<IComponent>();
 		private readonly List<Tuple<string, OrderByDirection>> m_orderBy = new List<Tuple<string, OrderByDirection>>();

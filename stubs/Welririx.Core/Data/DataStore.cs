@@ -10,7 +10,7 @@ using Welririx.Core.Business;
 
 namespace Welririx.Core.Data
 {
-	internal static class DataStore
+	internal static partial class DataStore
 	{
 		private static SqliteConnection s_connection;
 		private static string s_dataSource;
