@@ -42,6 +42,7 @@ namespace Welririx.Core
 		{
 			m_code = code; m_severity = severity; m_description = message; m_exception = exception;
 		}
+		public Result(object source, long code, ResultSeverity severity, string message) : this(code, severity, message) { }
 		public Result(long code, string message)
 			: this(code & ~SEVERITY_ERROR_MASK, (code & SEVERITY_ERROR_MASK) != 0 ? ResultSeverity.Error : ResultSeverity.Informational, message) { }
 
