@@ -14,7 +14,7 @@ using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
 {
-	public interface IComponent : IStateManager, ITransactable, IReadOnlyComponent, INonValidateComponent, IDisposable, IXmlSerializable
+	public partial interface IComponent : IStateManager, ITransactable, IReadOnlyComponent, INonValidateComponent, IDisposable, IXmlSerializable
 	{
 		Result Add();
 		Result Update();

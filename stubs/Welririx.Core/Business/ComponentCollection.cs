@@ -8,7 +8,7 @@ using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
 {
-	public interface IComponentCollection : IComponent, IEnumerable
+	public partial interface IComponentCollection : IComponent, IEnumerable
 	{
 		int Count { get; }
 		IComponent this[int index] { get; }
