@@ -3,20 +3,11 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
-using Welririx.Core.Localization;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Batch;
-using Welririx.Core.Alert;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Reqmntsrv;
-using Welririx.AssetManagement.Asset;
-using Welririx.AssetManagement.Services.Msi.V3_1;
 
 namespace Welririx.AssetManagement.AssetAnalysis
 {

@@ -7,11 +7,8 @@ namespace Welririx.AssetManagement.AssetAnalysis
 	using System.Security.Permissions;
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Logging;
 	using Welririx.Core.Data;
-	using Welririx.Core.Security;
 	using Welririx.Core.Business;
-	using Welririx.Core.Utility;
 
 	/// <summary>Generated component.</summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Contoso Component Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -4,11 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Util;
-using Welririx.Core.Localization;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 
 namespace Welririx.AssetManagement.AssetAnalysis
 {

@@ -1,17 +1,12 @@
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.DBCommand;
-using Welririx.Core.Connections;
 using Welririx.Core.Data;
-using Welririx.Core.Search;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 
 
 namespace Welririx.AssetManagement.AssetAnalysis

@@ -1,14 +1,9 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.ExtensibilityHelper;
-using Welririx.WorkManagement.ProgramPlanFramework;
-using Welririx.WorkManagement.WorkProgramming;
 using Welririx.AssetManagement.Roadway;
-using Welririx.Core.ExtensibilityHelper.XMLManagement;
 
 namespace Welririx.AssetManagement.AssetAnalysis
 {

@@ -17,5 +17,8 @@ namespace Welririx.AssetManagement.AssetAnalysis
 		int PredictiveCurve { get; set; }
 	}
 
-	public interface IPredictiveCurvePointCollection : IPredictiveCurvePointCollectionBase { }
+	public interface IPredictiveCurvePointCollection : IPredictiveCurvePointCollectionBase
+	{
+		new IPredictiveCurvePoint this[int index] { get { return (IPredictiveCurvePoint)((Welririx.Core.Business.IComponentCollection)this)[index]; } }
+	}
 }

@@ -1,10 +1,8 @@
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.MessageInbox;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
 namespace Welririx.AssetManagement.AssetAnalysis
 {
     [Serializable()]
@@ -306,9 +305,9 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 {
                     IDecisionModelNode oNewNode = new DecisionModelNode();
                     oNewNode.CopyFromNode(oFoundChild);
-                    oFoundChild.IsVirtualNode = true;
-                    oParentNode.Nodes.Add(oFoundChild);
-                    oResult += LoadVirtualNode(oFoundChild);
+                    oNewNode.IsVirtualNode = true;
+                    oParentNode.Nodes.Add(oNewNode);
+                    oResult += LoadVirtualNode(oNewNode);
                     iAfterOrderNumber = oFoundChild.OrderNumber;
                 }
             }
@@ -425,7 +424,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                     IDecisionModelNode oBranchNode = null;
                     foreach (IDecisionModelNode oDmn in DecisionModelNodes)
                     {
-                        if ((oDmn.Parent == oCurrentNode.Parent))
+                        if ((oDmn.ParentNode == oCurrentNode.ParentNode))
                         {
                             if (oDmn.NodeType == DecisionNodeType.Result)
                             {
@@ -459,7 +458,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 IDecisionModelNode oBranchNode = null;
                 foreach (IDecisionModelNode oDmn in DecisionModelNodes)
                 {
-                    if ((oDmn.Parent == oCurrentNode.Parent))
+                    if ((oDmn.ParentNode == oCurrentNode.ParentNode))
                     {
                         if (oDmn.NodeType == DecisionNodeType.Result)
                         {
@@ -722,7 +721,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 }
                 else
                 {
-                    oResult = oNode.ProcessDecision(ref oAssetSegment, ref bDecision);
+                    oResult = oNode.ProcessDecision(ref oAssetSegment, out bDecision);
                     if (iResultCount != oAssetSegment.Results.Count)
                     {
                         return oResult;

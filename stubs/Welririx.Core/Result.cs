@@ -22,6 +22,20 @@ namespace Welririx.Core
 		CREATE_CHILD = 30
 	}
 
+	/// <summary>Result codes as the generated code names them.</summary>
+	public static class ResultCode
+	{
+		public const long NewBO = (long)StandardResultCode.CREATE_CHILD;
+	}
+
+	public static class ResultIDs
+	{
+		public static class FrameworkErrors
+		{
+			public const long INVALID_VALUE = 28011;
+		}
+	}
+
 	/// <summary>A result: a list of entries, each with a code, a severity and a description.</summary>
 	[Serializable]
 	public class Result

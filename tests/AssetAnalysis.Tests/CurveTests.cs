@@ -185,7 +185,7 @@ namespace AssetAnalysis.Tests
 			Assert.False(Load("DEL").IsLoaded);
 			PredictiveCurvePointCollection points = new PredictiveCurvePointCollection();
 			points.Load();
-			Assert.Equal(0, points.Count);
+			Assert.Empty(points);
 		}
 	}
 }

@@ -175,7 +175,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           _needsAnalysisSegmentBaseData.SetNotNull("COMPKEY");
         }
       
-        oResult = GetChild("Welririx.AssetManagement.Asset","Asset", out bo, true);
+        oResult = GetChild("Welririx.AssetManagement.Asset","Asset", ref bo, true);
         if(oResult[0].Code == ResultCode.NewBO)
         {
           ((IAssetBase)(IAsset)bo).AssetKey = _needsAnalysisSegmentBaseData.COMPKEY;
@@ -468,7 +468,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           _needsAnalysisSegmentBaseData.SetNotNull("NEEDSANALYSISKEY");
         }
       
-        oResult = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysis","NeedsAnalysis", out bo, true);
+        oResult = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysis","NeedsAnalysis", ref bo, true);
 
         if(oResult[0].Code == ResultCode.NewBO)
         {
@@ -616,7 +616,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
         IComponent bo = null;
         Result res = null;
       
-        res = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisResultCollection","Results", out bo);
+        res = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisResultCollection","Results", ref bo);
         if(res[0].Code == ResultCode.NewBO)
         {
           ((INeedsAnalysisResultCollectionBase)((INeedsAnalysisResultCollection)bo)).NeedsAnalysisSegment = _needsAnalysisSegmentBaseData.NEEDSANALYSISSEGMENTKEY;

@@ -3,12 +3,9 @@ using System;
 using Component = Welririx.Core.Business.Component;
 
 using Welririx.Core;
-using Welririx.Core.Aspects;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Resources;
-using Welririx.Core.Security;
 
 using System.Runtime.Serialization;
 

@@ -5,9 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Localization;
-using Welririx.Core.Security;
-using Welririx.Core.Util;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.AssetAnalysis

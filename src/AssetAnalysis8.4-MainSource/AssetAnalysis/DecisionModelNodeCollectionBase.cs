@@ -7,7 +7,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using DatabaseAccessor = Welririx.Core.Data.DatabaseAccessor;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
 namespace Welririx.AssetManagement.AssetAnalysis {

@@ -7,9 +7,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Resources;
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessOperationManagement;
 
 namespace Welririx.AssetManagement.AssetAnalysis
 {
@@ -641,7 +639,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 		    if (!oFKRelationships.ContainsKey("FK_BUDGETANALYSISNEEDS_BUDGET1"))
 			{
-				DBRelation oFKRelation = new DBRelation();
+				CRelation oFKRelation = new CRelation();
 				oFKRelation.Name = "FK_BUDGETANALYSISNEEDS_BUDGET";
 				oFKRelation.FromProdFamAndTable = "AssetManagement.AssetAnalysis.BUDGETANALYSISNEEDS";
 				oFKRelation.FromKey = "BUDGETANALYSIS";
@@ -653,7 +651,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 		    if (!oFKRelationships.ContainsKey("FK_BUDGETANALYSISNEEDS_NEEDS1"))
 			{
-				DBRelation oFKRelation = new DBRelation();
+				CRelation oFKRelation = new CRelation();
 				oFKRelation.Name = "FK_BUDGETANALYSISNEEDS_NEEDS";
 				oFKRelation.FromProdFamAndTable = "AssetManagement.AssetAnalysis.BUDGETANALYSISNEEDS";
 				oFKRelation.FromKey = "NEEDSANALYSIS";

@@ -12,7 +12,6 @@ namespace Welririx.AssetManagement.AssetAnalysis
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Utility;
 	using Welririx.WorkManagement;
 
 /// <summary>

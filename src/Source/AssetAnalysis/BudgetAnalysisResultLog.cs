@@ -4,14 +4,9 @@ using System.Runtime.Serialization;
 using System.Security;
 using System.Security.Permissions;
 
-using Welririx.DBEngine;
-using Welririx.System;
-using Welririx.Business;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
-using Welririx.Core.Xml;
 using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.AssetAnalysis

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 
 //=================================================================================
 // Locally Declared / Aliased Namespaces
@@ -10,10 +9,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.DBEngine;
-using Welririx.Dynamic;
-using Welririx.System;
 
 namespace Welririx.AssetManagement.AssetAnalysis
 {

@@ -5,10 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.IO;
-using Welririx.Licensing;
 using Welririx.AssetManagement.AssetAnalysis;
-using Welririx.Core.Security;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.AssetAnalysis

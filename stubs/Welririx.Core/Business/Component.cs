@@ -147,6 +147,7 @@ namespace Welririx.Core.Business
 
 		protected void NotifyParent() { }
 		protected void InternalOnPropertyChanged(string column, object value) { }
+		protected void InternalOnPropertyChanging(string column, object value) { }
 
 		public object GetProperty(string propertyName)
 		{
@@ -288,8 +289,11 @@ namespace Welririx.Core.Business
 			return new Result(2028, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
 		}
 
+		/// <summary>Inserts the row (a component already stored is updated instead).</summary>
 		protected Result AddInternal()
 		{
+			if (m_bInDatabase)
+				return UpdateInternal();
 			ComponentStatus = ComponentProcessStatus.Add;
 			SchemaTable schema = Schema;
 			m_bBusy = true;
@@ -381,9 +385,12 @@ namespace Welririx.Core.Business
 					c.SetDataValue(link.ChildColumn, GetDataValue(link.ParentKeyColumn));
 				foreach (IComponent item in c.Items.ToList())
 				{
-					foreach (DBParentLinkage link in c.ParentLinkages)
-						item.SetDataValue(link.ChildColumn, GetDataValue(link.ParentKeyColumn));
 					Component ci = (Component)item;
+					foreach (DBParentLinkage link in c.ParentLinkages)
+					{
+						item.SetDataValue(link.ChildColumn, GetDataValue(link.ParentKeyColumn));
+						ci.m_children.Remove(link.ChildColumn);
+					}
 					if (!ci.m_bInDatabase)
 						r += item.Add();
 					else if (item.IsDirty())

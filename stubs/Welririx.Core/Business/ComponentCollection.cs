@@ -2,9 +2,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
 
 namespace Welririx.Core.Business
 {
@@ -25,7 +27,7 @@ namespace Welririx.Core.Business
 	/// (a child collection's parent key, set by the generated getter) select the rows it loads.
 	/// </summary>
 	[Serializable]
-	public abstract partial class ComponentCollection : Component, IComponentCollection
+	public abstract partial class ComponentCollection : Component, IComponentCollection, IPager, ICollection, IListSource
 	{
 		private List<IComponent> m_items = new List<IComponent>();
 		private readonly List<Tuple<string, OrderByDirection>> m_orderBy = new List<Tuple<string, OrderByDirection>>();
@@ -57,6 +59,12 @@ namespace Welririx.Core.Business
 
 		public int Count { get { EnsureLoaded(); return m_items.Count; } }
 		public IComponent this[int index] { get { EnsureLoaded(); return m_items[index]; } }
+
+		public bool IsSynchronized { get { return false; } }
+		public object SyncRoot { get { return this; } }
+		public void CopyTo(Array array, int index) { EnsureLoaded(); ((ICollection)m_items).CopyTo(array, index); }
+		public bool ContainsListCollection { get { return false; } }
+		public IList GetList() { EnsureLoaded(); return m_items; }
 
 		public IEnumerator GetEnumerator()
 		{

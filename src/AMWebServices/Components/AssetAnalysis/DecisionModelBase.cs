@@ -7,16 +7,6 @@ namespace Welririx.AssetManagement.AssetAnalysis
     using System.CodeDom.Compiler;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Configuration;
-    using Welririx.Core.Data.Providers;
-    using Welririx.Core.Logging;
-    using Welririx.Core.Messaging;
-    using Welririx.Core.MetaData.Registry;
-    using Welririx.Core.Security;
-    using Welririx.Core.Messaging.MessageConverters;
-    using Welririx.Core.Globalization;
-    using Welririx.Common.DataConnect;
-    using Svc = Welririx.MultiTenant.XmlAccessService;
     using Data = Welririx.Core.Data;
     using Att = Welririx.Core.Attributes;
 
@@ -113,8 +103,8 @@ namespace Welririx.AssetManagement.AssetAnalysis
         {
             get 
             {
-                IComponent oChild;
-                Result oResult = GetChild("Welririx.AssetManagement.AssetAnalysis.DecisionModelNodeCollection", "DecisionModelNodes", out oChild);
+                IComponent oChild = null;
+                Result oResult = GetChild("Welririx.AssetManagement.AssetAnalysis.DecisionModelNodeCollection", "DecisionModelNodes", ref oChild);
                 if(oResult[0].Code == 30 ) // new object instantiated
                 {
                     ((IDecisionModelNodeCollectionBase)((IDecisionModelNodeCollection)oChild)).DecisionModel = _decisionModelBaseData.DECISIONMODELKEY;

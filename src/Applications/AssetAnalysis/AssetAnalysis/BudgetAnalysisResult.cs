@@ -12,8 +12,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utils;
-using BatchProcessing;
 
 using Welririx.AssetManagement;
 

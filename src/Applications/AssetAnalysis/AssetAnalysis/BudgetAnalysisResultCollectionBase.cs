@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

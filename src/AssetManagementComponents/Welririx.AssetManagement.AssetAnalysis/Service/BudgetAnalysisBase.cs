@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Configurator;
 using Welririx.Core.Data;
 using Welririx.AssetManagement.AssetAnalysis;
 

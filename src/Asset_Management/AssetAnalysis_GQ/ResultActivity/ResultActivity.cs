@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Data.Common; 
 using System.Xml.Schema;
 using System.Xml.Serialization; 
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Threading;
 using Welririx.Core;

@@ -6,9 +6,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
-using Welririx.Core.Utilities;
-using Welririx.Core.Logging;
 
 using Welririx.WorkManagement;
 

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
@@ -7,7 +6,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
 
 namespace Welririx.AssetManagement.AssetAnalysis
 {

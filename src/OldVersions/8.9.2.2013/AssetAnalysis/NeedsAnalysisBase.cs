@@ -3,13 +3,8 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Xml;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core.StaticTables;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
 

@@ -4,10 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.ServerApplication;
-using Welririx.BP.Map;
-using Welririx.BatchProcessing;
+using static Welririx.Core.ServerApplication;
 
 namespace Welririx.AssetManagement.AssetAnalysis
 {

@@ -6,11 +6,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Integration;
-using Welririx.Core.Security;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
 
 #pragma warning disable 1591
 

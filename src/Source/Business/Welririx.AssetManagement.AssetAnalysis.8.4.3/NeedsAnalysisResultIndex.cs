@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
 
 namespace Welririx.AssetManagement.AssetAnalysis
 {

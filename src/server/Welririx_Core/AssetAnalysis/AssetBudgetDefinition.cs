@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Core.Interface;
 using Welririx.Core.Attributes;
 
 

@@ -5,7 +5,6 @@ using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
 
 
 namespace Welririx.AssetManagement.AssetAnalysis

@@ -9,8 +9,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
-using Welririx.Core.Interface;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.AssetAnalysis

@@ -3,14 +3,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Messaging;
-using Welririx.Core.Validation;
-using Welririx.Core.Security;
-using Welririx.License;
 using Core=Welririx.Core;
-using BatchProcessing=Welririx.BatchProcessing;
 using AssetManagement=Welririx.AssetManagement;
 namespace Welririx.AssetManagement.AssetAnalysis
 {

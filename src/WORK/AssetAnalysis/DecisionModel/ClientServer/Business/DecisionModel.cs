@@ -10,7 +10,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core;
-using Welririx.AssetManagement.BatchProcessing;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.AssetAnalysis

@@ -7,10 +7,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Records;
-using Welririx.Core.Validation;
 using Welririx.Core.Attributes;
-using Welririx.BatchProcessing;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.AssetAnalysis
@@ -103,8 +100,8 @@ namespace Welririx.AssetManagement.AssetAnalysis
 		{
 			get
 			{
-				IComponent child;
-				Result result = GetChild("Welririx.AssetManagement.AssetAnalysis.AssetBudgetCategoryCollection", "AssetBudgetCategories", out child);
+				IComponent child = null;
+				Result result = GetChild("Welririx.AssetManagement.AssetAnalysis.AssetBudgetCategoryCollection", "AssetBudgetCategories", ref child);
 
 				if(result[0].Code == 30)
 				{

@@ -4,7 +4,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
