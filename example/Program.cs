@@ -1,8 +1,21 @@
-// The start: does the host's part. It starts the stand-in server on a store, then drives the product's
-// components the way a client does, and prints what came back.
+// The start: does the host's part. It starts the stand-in server on a store, loads the site (a SQL file), then
+// drives the product's components the way a client and the batch manager do, and prints what came back.
 using System;
+using System.Collections;
+using System.Data;
+using System.IO;
+using System.Linq;
+using Welririx.AssetManagement;
+using Welririx.AssetManagement.AssetConstants;
 using Welririx.AssetManagement.AssetAnalysis;
 using Welririx.Core;
+using Welririx.Core.BatchManager.BatchTasks.Library;
+using Welririx.Core.BatchProcessing;
+using Welririx.Core.ConfigurationNew.Derived.BatchManager;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.WorkManagement;
+using EventHandler = Welririx.Core.EventHandler;
 
 namespace Welririx.AssetAnalysis.Example
 {
@@ -11,7 +24,18 @@ namespace Welririx.AssetAnalysis.Example
 		public static int Main(string[] args)
 		{
 			ServerApplication.Start(":memory:");
+			DataSet loaded = null;
+			string site = args.Length > 0 ? args[0] : Path.Combine(AppContext.BaseDirectory, "site.sql");
+			Print("Load site " + Path.GetFileName(site), DataServices.ExecSQL(null, File.ReadAllText(site), null, ref loaded));
 
+			Curves();
+			DecisionModel model = Model();
+			NeedsAnalysis analysis = NeedsAnalysis(model);
+			return 0;
+		}
+
+		private static void Curves()
+		{
 			CurveType type = new CurveType();
 			type.Code = "PCI";
 			type.Description = "Pavement condition by age";
@@ -53,7 +77,121 @@ namespace Welririx.AssetAnalysis.Example
 			Console.WriteLine("PredictedYValue(inspected 2020 at 85, in 2030) = " + y + " " + Describe(r));
 			r = loaded.GetYValue(55, out y);
 			Console.WriteLine("GetYValue(55) = " + y + " " + Describe(r));
-			return 0;
+		}
+
+		private static EventHandler Formula(int key)
+		{
+			EventHandler formula = new EventHandler();
+			formula.HandlerKey = key;
+			return formula;
+		}
+
+		private static DecisionModelNode Node(DecisionModel model, int id, int parent, int order, DecisionNodeType type, string name, int formula, params int[] activities)
+		{
+			DecisionModelNode node = new DecisionModelNode();
+			node.NodeID = id;
+			node.ParentNode = parent;
+			node.OrderNumber = order;
+			node.NodeType = type;
+			node.NodeName = name;
+			node.Description = name;
+			if (type == DecisionNodeType.Decision)
+				node.DecisionFormula = Formula(formula);
+			foreach (int key in activities)
+			{
+				ActivityDefinition definition = new ActivityDefinition();
+				definition.ActivityDefinitionKey = key;
+				definition.LoadByKey();
+				ResultActivity activity = new ResultActivity();
+				activity.ActivityKey = definition;
+				activity.CostFormula = Formula(7);
+				activity.BenefitFormula = Formula(8);
+				activity.TargetYearFormula = Formula(9);
+				node.ResultActivities.Add(activity);
+			}
+			model.DecisionModelNodes.Add(node);
+			return node;
+		}
+
+		/// <summary>A decision model: a roadway? Then, if its pavement is poor, overlay or reconstruct; else crack seal.</summary>
+		private static DecisionModel Model()
+		{
+			DecisionModel model = new DecisionModel();
+			model.Name = "PAVEMENT";
+			model.Description = "Pavement treatments";
+			Node(model, 2, 1, 1, DecisionNodeType.Decision, "Roadway?", 11);
+			Node(model, 3, 2, 1, DecisionNodeType.Decision, "Poor?", 6);
+			Node(model, 4, 3, 1, DecisionNodeType.Result, "Rehabilitate", 0, 3, 4);
+			Node(model, 5, 2, 2, DecisionNodeType.Result, "Preserve", 0, 2);
+			Print("Add decision model PAVEMENT with 4 nodes", model.Add());
+
+			model = new DecisionModel();
+			model.Name = "PAVEMENT";
+			model.Load();
+			Print("Validate the model", model.ValidateModel());
+			foreach (IDecisionModelNode node in model.DecisionModelNodes)
+				Console.WriteLine("  node " + node.NodeID + " " + node.NodeName + ": " + (node.NodeErrors ?? "no errors"));
+			model.LoadVirtualNodeTree();
+			IDecisionModelNode poor = model.NodeTree.Nodes.Cast<IDecisionModelNode>().Single().Nodes.Cast<IDecisionModelNode>().First();
+			IDecisionModelNode next;
+			model.GetNextNode(poor, true, out next);
+			Console.WriteLine("  walk: yes from node 3 -> node " + next.NodeID + " " + next.NodeName);
+			Result r = model.GetNextNode(poor, false, out next);
+			Console.WriteLine("  walk: no from node 3 -> " + (next == null ? r.Description : "node " + next.NodeID + " " + next.NodeName));
+			return model;
+		}
+
+		/// <summary>Schedules a task for the batch manager, as the host does, and runs it now.</summary>
+		private static Result RunAsBatchTask(string name, string moniker, int key)
+		{
+			ISchedule schedule = (ISchedule)ServerApplication.NewComponent("Welririx.Core.BatchProcessing.Schedule");
+			schedule.Server = BatchManagerConfig.GetDefaultServer(null);
+			schedule.Task.TaskName = name;
+			schedule.Task.TaskType = "1";
+			schedule.Task.Moniker = moniker;
+			schedule.Task.Condition = key.ToString();
+			Result r = schedule.Task.Add();
+			schedule.TimeSchedule.StartingDate = DateTime.Now;
+			schedule.TimeSchedule.ScheduleType = TimeScheduleType.Immediate;
+			r += schedule.TimeSchedule.Add();
+			r += schedule.Add();
+			return r.IsSuccess ? BatchManagerProxy.EnqueueWelririxBatchTask(schedule) : r;
+		}
+
+		private static NeedsAnalysis NeedsAnalysis(DecisionModel model)
+		{
+			NeedsAnalysis analysis = new NeedsAnalysis();
+			analysis.Description = "Downtown 10 years";
+			analysis.Period = 10;
+			analysis.PrimaryModel = model;
+			analysis.SecondaryModel = model;
+			analysis.MaximumLengthInFeet = 2000;
+			analysis.LogPaths = analysis.LogIndexes = analysis.LogAllActivities = analysis.LogErrors = true;
+			NeedsAnalysisGroup group = new NeedsAnalysisGroup();
+			AssetGroup downtown = new AssetGroup();
+			downtown.GroupKey = 2;
+			group.AssetGroup = downtown;
+			analysis.NeedsAnalysisGroup.Add(group);
+			NeedsAnalysisFeat lanes = new NeedsAnalysisFeat();
+			lanes.FeatureType = FeatureType.Lane;
+			lanes.FeatureCode = "BIKE";
+			analysis.NeedsAnalysisFeature.Add(lanes);
+			Console.WriteLine("Validate the needs analysis: " + (analysis.ValidateData() ?? "no errors"));
+			Print("Add needs analysis " + analysis.Description, analysis.Add());
+			Console.WriteLine("  " + analysis.NeedsAnalysisID + ", " + analysis.PeriodYears + ", " + analysis.SegmentationRules + ", linear assets: " + analysis.LinearAssetsExists());
+
+			Print("Run it as a batch task", RunAsBatchTask("NeedsAnalysis - " + analysis.Description, "Welririx.AssetManagement.AssetAnalysis.NeedsAnalysis", analysis.NeedsAnalysisKey));
+			analysis = new NeedsAnalysis();
+			analysis.NeedsAnalysisKey = 2;
+			analysis.LoadByKey();
+			Console.WriteLine("  " + analysis.StatusDescription + ", " + analysis.NoOfAssetsProcessed() + " assets in " + analysis.Segments.Count + " segments");
+			foreach (INeedsAnalysisSegment segment in analysis.Segments)
+			{
+				Console.WriteLine("  segment " + segment.Asset.ID + " " + segment.DistFromFt + "-" + segment.DistToFt + " ft" + (segment.ErrorLogMessage == "" ? "" : " (" + segment.ErrorLogMessage + ")")
+					+ string.Concat(segment.Results.Cast<INeedsAnalysisResult>().Select(result => "\n    " + result.TargetYear + " " + result.Activity.ActivityCode
+						+ " cost " + result.Cost + " benefit " + result.Benefit + (result.Failed ? " failed: " + result.Reason : ""))));
+			}
+			return analysis;
 		}
 
 		private static string Describe(Result r)

@@ -34,3 +34,16 @@ INSERT INTO AssetManagement.ASSETINDEXHIST (HISTKEY, COMPKEY, INSPNDXKEY, INSPDA
 INSERT INTO WorkManagement.ACTDEFN (ACTKEY, ACTCODE, DESCRIPTION) VALUES
 	(2, 'CRACKSEAL', 'Crack sealing'), (3, 'OVERLAY', 'Asphalt overlay'), (4, 'RECONSTRUCT', 'Full reconstruction');
 INSERT INTO WorkManagement.ACTDEFNINDEX (AFFNDXKEY, ACTKEY, INSPNDXKEY, HANDLERKEY) VALUES (2, 2, 2, 3), (3, 3, 2, 4), (4, 4, 2, 5);
+
+-- The site's formulas: event handlers naming the static methods of the site's formula class (example/SiteFormulas.cs).
+INSERT INTO Core.EVENTHANDLER (HANDLERKEY, HANDLERDISPLAYNAME, HANDLERCLASSNAME) VALUES
+	(2, 'Pavement curve', 'Welririx.AssetAnalysis.Example.SiteFormulas.PavementCurve'),
+	(3, 'PCI after crack sealing', 'Welririx.AssetAnalysis.Example.SiteFormulas.AfterCrackSeal'),
+	(4, 'PCI after overlay', 'Welririx.AssetAnalysis.Example.SiteFormulas.AfterOverlay'),
+	(5, 'PCI after reconstruction', 'Welririx.AssetAnalysis.Example.SiteFormulas.AfterReconstruction'),
+	(6, 'Pavement poor', 'Welririx.AssetAnalysis.Example.SiteFormulas.PavementPoor'),
+	(7, 'Cost', 'Welririx.AssetAnalysis.Example.SiteFormulas.Cost'),
+	(8, 'Benefit', 'Welririx.AssetAnalysis.Example.SiteFormulas.Benefit'),
+	(9, 'Target year', 'Welririx.AssetAnalysis.Example.SiteFormulas.TargetYear'),
+	(10, 'Fund all', 'Welririx.AssetAnalysis.Example.SiteFormulas.FundAll'),
+	(11, 'Roadway', 'Welririx.AssetAnalysis.Example.SiteFormulas.Roadway');

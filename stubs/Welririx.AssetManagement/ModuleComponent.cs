@@ -152,7 +152,6 @@ namespace Welririx.AssetManagement
 	/// <summary>A collection the callers load by query operatives.</summary>
 	public interface IModuleCollection : IComponentCollection
 	{
-		Result Load(DBOperativeCollection conditions);
 	}
 
 	/// <summary>A component placed on a stretch of an asset, in feet from its start.</summary>

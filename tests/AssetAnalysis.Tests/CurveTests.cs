@@ -53,11 +53,13 @@ namespace AssetAnalysis.Tests
 
 			CurveGroup loaded = new CurveGroup();
 			loaded.Code = "ROADS";
+			Assert.True(loaded.LoadByKey().IsSuccess);
 			Assert.Equal("Roads", loaded.Description);
 			loaded.Description = "All roads";
 			Assert.True(loaded.Update().IsSuccess);
 			CurveGroup again = new CurveGroup();
 			again.Code = "ROADS";
+			again.LoadByKey();
 			Assert.Equal("All roads", again.Description);
 
 			Assert.True(again.Delete().IsSuccess);

@@ -27,6 +27,7 @@ namespace AssetAnalysis.Tests
 			m_formula = formula.HandlerKey;
 			m_activity = new ActivityDefinition();
 			m_activity.ActivityDefinitionKey = 2;
+			m_activity.LoadByKey();
 		}
 
 		private DecisionModelNode Node(DecisionModel model, int id, int parent, int order, DecisionNodeType type)

@@ -2273,6 +2273,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 				try
 				{
 					this.ProcessCollectionsRecursively = true;
+					this.RunDateTime = ServerApplication.GetDateNow();
 
 					oResult = this.AddInternal();
 					if(oResult.IsSuccess)

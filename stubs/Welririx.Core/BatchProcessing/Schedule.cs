@@ -20,7 +20,6 @@ namespace Welririx.Core.BatchProcessing
 		/// <summary>The logs of the schedule's runs (ITaskLog).</summary>
 		IComponentCollection Schedule { get; }
 		/// <summary>Loads the first schedule that meets the conditions.</summary>
-		Result Load(DBOperativeCollection conditions);
 		/// <summary>Deletes the schedule with its logs and its time schedule; the task stays.</summary>
 		Result DeleteSchedule();
 	}
@@ -89,15 +88,6 @@ namespace Welririx.Core.BatchProcessing
 			SetDataValue("TASKKEY", Task.TaskKey);
 			SetDataValue("TIMESCHEDULEKEY", TimeSchedule.GetDataValue("TIMESCHEDULEKEY"));
 			return base.CheckChildrenInDatabase() + Task.CheckInDatabase() + TimeSchedule.CheckInDatabase();
-		}
-
-		public Result Load(DBOperativeCollection conditions)
-		{
-			IsLoaded = false;
-			m_bLoadTried = true;
-			bool found = false;
-			DataStore.Select(Schema, conditions, new DBOperativeCollection(), 1, row => { ApplyRow(row); found = true; });
-			return found ? Result.Success : Result.NoDataFound;
 		}
 
 		public Result DeleteSchedule()

@@ -21,7 +21,6 @@ namespace Welririx.Core.BatchProcessing
 
 	public interface ITaskCollection : IComponentCollection
 	{
-		Result Load(DBOperativeCollection conditions);
 	}
 
 	[Serializable]

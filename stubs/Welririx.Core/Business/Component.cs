@@ -32,7 +32,7 @@ namespace Welririx.Core.Business
 		Result SetProperty(string propertyName, object value);
 		IComponentData UnderlyingDataStore { get; }
 		Result CopyFrom(IComponent source);
-		Result CopyFrom(IComponent source, bool deep);
+		Result CopyFrom(IComponent source, bool keepKeys);
 	}
 
 	[Serializable]
@@ -47,6 +47,8 @@ namespace Welririx.Core.Business
 		internal bool m_bLoadTried;
 		internal bool m_bInDatabase;
 		internal bool m_bBusy;
+		/// <summary>A reference child (made by GetChild) reads its row when first used; other components load when told.</summary>
+		private bool m_bAutoLoad;
 
 		protected Component() { }
 		protected Component(SerializationInfo info, StreamingContext context) { }
@@ -140,7 +142,7 @@ namespace Welririx.Core.Business
 		/// <summary>True when the component has a key but its row has not been read yet.</summary>
 		public virtual bool CanAutoLoad(string column)
 		{
-			return !m_bBusy && !m_bLoaded && !m_bLoadTried && !m_bInDatabase && HasKey();
+			return m_bAutoLoad && !m_bBusy && !m_bLoaded && !m_bLoadTried && !m_bInDatabase && HasKey();
 		}
 
 		internal bool HasKey() { return m_keyColumns.Count > 0 && m_keyColumns.All(k => !IsNull(k.Column)); }
@@ -168,14 +170,15 @@ namespace Welririx.Core.Business
 			return ServerApplication.Strings.LoadLocalString(key, this, args);
 		}
 
-		public Result CopyFrom(IComponent source) { return CopyFrom(source, false); }
+		public Result CopyFrom(IComponent source) { return CopyFrom(source, true); }
 
-		/// <summary>Copies a component of the same type; the copy is new and gets its own key when added.</summary>
-		public virtual Result CopyFrom(IComponent source, bool deep)
+		/// <summary>Copies the values of a component of the same type; without its keys, the copy is new and gets its own key when added.</summary>
+		public virtual Result CopyFrom(IComponent source, bool keepKeys)
 		{
 			UnderlyingDataStore.CopyFrom(source.UnderlyingDataStore);
-			foreach (DBRef k in m_keyColumns)
-				SetDataValue(k.Column, NullDefault.For(UnderlyingDataStore.GetColumnType(k.Column) ?? typeof(int)));
+			if (!keepKeys)
+				foreach (DBRef k in m_keyColumns)
+					SetDataValue(k.Column, NullDefault.For(UnderlyingDataStore.GetColumnType(k.Column) ?? typeof(int)));
 			m_bInDatabase = false;
 			m_bLoaded = false;
 			m_bLoadTried = true;
@@ -200,6 +203,7 @@ namespace Welririx.Core.Business
 			if (child == null)
 				return new Result(28012, ResultSeverity.Error, "No component " + moniker);
 			((Component)child).Parent = this;
+			((Component)child).m_bAutoLoad = true;
 			m_children[childName] = child;
 			return new Result((long)StandardResultCode.CREATE_CHILD, ResultSeverity.Informational, "Child created");
 		}
@@ -299,7 +303,9 @@ namespace Welririx.Core.Business
 			m_bBusy = true;
 			try
 			{
-				if (m_keyColumns.Count == 1 && IsNull(m_keyColumns[0].Column) && UnderlyingDataStore.GetColumnType(m_keyColumns[0].Column) == typeof(int))
+				// an unset integer key, or one that a sequence (RefTable ZEQ_...) gives, is the next free key
+				if (m_keyColumns.Count == 1 && UnderlyingDataStore.GetColumnType(m_keyColumns[0].Column) == typeof(int)
+					&& (IsNull(m_keyColumns[0].Column) || (schema.Columns[m_keyColumns[0].Column].RefTable ?? "").StartsWith("ZEQ_")))
 					SetDataValue(m_keyColumns[0].Column, DataStore.NextKey(schema, m_keyColumns[0].Column));
 				Stamp("ADDDTTM", "ADDBY");
 				Result r = CheckAllRequired();
@@ -375,6 +381,13 @@ namespace Welririx.Core.Business
 			return m_children.Values.OfType<ComponentCollection>().Where(c => c.Parent == this).ToList();
 		}
 
+		/// <summary>Sets the column that links the component to its parent (the parent reference is read anew from it).</summary>
+		internal void Link(string column, object parentKey)
+		{
+			SetDataValue(column, parentKey);
+			m_children.Remove(column);
+		}
+
 		/// <summary>Saves the child collections' items, each with its parent linkage set from this component's key.</summary>
 		private Result SaveChildCollections()
 		{
@@ -387,10 +400,7 @@ namespace Welririx.Core.Business
 				{
 					Component ci = (Component)item;
 					foreach (DBParentLinkage link in c.ParentLinkages)
-					{
-						item.SetDataValue(link.ChildColumn, GetDataValue(link.ParentKeyColumn));
-						ci.m_children.Remove(link.ChildColumn);
-					}
+						ci.Link(link.ChildColumn, GetDataValue(link.ParentKeyColumn));
 					if (!ci.m_bInDatabase)
 						r += item.Add();
 					else if (item.IsDirty())

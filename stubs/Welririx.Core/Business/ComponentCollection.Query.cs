@@ -84,7 +84,7 @@ namespace Welririx.Core.Business
 		}
 
 		/// <summary>Copies the members of another collection into this one: the same item instances, in place of the ones held.</summary>
-		public override Result CopyFrom(IComponent source, bool deep)
+		public override Result CopyFrom(IComponent source, bool keepKeys)
 		{
 			m_items = ((ComponentCollection)source).Cast<IComponent>().ToList();
 			m_bLoadTried = true;

@@ -43,12 +43,12 @@ namespace Welririx.Core.Business
 
 		public override bool CanAutoLoad(string column) { return false; }
 
-		/// <summary>A child collection loads itself on first use when its filter is set.</summary>
+		/// <summary>A child collection of a stored parent (or of a reference not read yet) loads itself on first use when its filter is set.</summary>
 		private void EnsureLoaded()
 		{
 			if (IsLoaded || m_bLoadTried || m_bBusy) return;
 			m_bLoadTried = true;
-			if (Parent != null && Filter().Count > 0 && m_items.Count == 0)
+			if (Parent != null && (Parent.m_bInDatabase || Parent.CanAutoLoad(null)) && Filter().Count > 0 && m_items.Count == 0)
 				Load();
 		}
 
@@ -79,6 +79,8 @@ namespace Welririx.Core.Business
 			{
 				m_items.Add(item);
 				((Component)item).Parent = this;
+				foreach (DBParentLinkage link in ParentLinkages.Where(l => !IsNull(l.ChildColumn)))
+					((Component)item).Link(link.ChildColumn, GetDataValue(link.ChildColumn));
 			}
 			return Result.Success;
 		}
@@ -93,6 +95,19 @@ namespace Welririx.Core.Business
 		{
 			m_items.Clear();
 			return Result.Success;
+		}
+
+		/// <summary>Deleting a collection deletes its items.</summary>
+		public override Result Delete()
+		{
+			Result r = Result.Success;
+			foreach (IComponent item in this.Cast<IComponent>().ToList())
+			{
+				r += item.Delete();
+				if (!r.IsSuccess) return r;
+			}
+			m_items.Clear();
+			return r;
 		}
 
 		public void SetOrderBy(string column, OrderByDirection direction)
