@@ -31,6 +31,10 @@ namespace Welririx.AssetAnalysis.Example
 			Curves();
 			DecisionModel model = Model();
 			NeedsAnalysis analysis = NeedsAnalysis(model);
+			NeedsAnalysisReports(analysis);
+			BudgetAnalysis budget = BudgetAnalysis(analysis, "CAPITAL", 6000, 25000, true);
+			BudgetAnalysis lean = BudgetAnalysis(analysis, "LEAN", 2000, 5000, false);
+			BudgetReports(budget, lean);
 			return 0;
 		}
 
@@ -192,6 +196,115 @@ namespace Welririx.AssetAnalysis.Example
 						+ " cost " + result.Cost + " benefit " + result.Benefit + (result.Failed ? " failed: " + result.Reason : ""))));
 			}
 			return analysis;
+		}
+
+		private static readonly Hashtable s_length = new Hashtable { { "Feet", "Feet" }, { "Meters", "Meters" }, { "Miles", "Miles" } };
+		private static readonly Hashtable s_area = new Hashtable { { "Square Feet", "Square Feet" }, { "Square Meters", "Square Meters" }, { "Acres", "Acres" } };
+
+		private static void PrintTable(string what, Result r, DataSetPager ds)
+		{
+			Print(what, r);
+			if (ds != null && ds.Tables.Count > 0)
+				foreach (DataRow row in ds.Tables[0].Rows)
+					Console.WriteLine("  " + string.Join(", ", ds.Tables[0].Columns.Cast<DataColumn>().Select(c => c.ColumnName + " " + row[c])));
+		}
+
+		private static void PrintChart(string what, Result r, double[,] data, string[] labels)
+		{
+			Print(what, r);
+			if (labels != null)
+				Console.WriteLine("  " + string.Join(", ", labels.Select((label, i) => label + ": " + string.Join("/", Enumerable.Range(0, data.GetLength(1)).Select(k => Math.Round(data[i, k], 2))))));
+		}
+
+		private static void NeedsAnalysisReports(NeedsAnalysis analysis)
+		{
+			Print("Selected and rejected results", analysis.VirtualResults_Load());
+			foreach (INeedsAnalysisResult result in analysis.SelectedResults)
+				Console.WriteLine("  selected " + result.SortNumber + ": " + result.TargetYear + " " + result.Activity.ActivityCode + " cost/benefit " + Math.Round(result.CostBenefit, 3) + ", " + ((NeedsAnalysisResult)result).ActivityStatus);
+			Console.WriteLine("  rejected: " + analysis.RejectedResults.Count);
+			DataSetPager ds;
+			PrintTable("Priority report data", analysis.GetNeedsAnalysisPriorityReportData(out ds), ds);
+			double[,] data = null;
+			string[] labels = null;
+			PrintChart("Target-year distribution by count", analysis.GetTargetYearDistributionReportData(s_area, s_length, "Feet", "Count", ref data, ref labels), data, labels);
+			PrintChart("Target-year distribution by length in miles", analysis.GetTargetYearDistributionReportData(s_area, s_length, "Miles", "Length", ref data, ref labels), data, labels);
+		}
+
+		/// <summary>A budget of five years, with a preservation and a rehabilitation category each year, and its analysis.</summary>
+		private static BudgetAnalysis BudgetAnalysis(NeedsAnalysis analysis, string name, decimal preserve, decimal rehab, bool print)
+		{
+			AssetBudgetDefinition definition = new AssetBudgetDefinition();
+			definition.Name = name;
+			definition.Description = name + " budget";
+			definition.BudgetPeriod = 5;
+			definition.SplitAcrossYears = true;
+			Print("Add budget definition " + name, definition.Add());
+			for (int year = 1; year <= 5; year++)
+				foreach (string category in new[] { "PRESERVE", "REHAB" })
+				{
+					AssetBudgetCategory budget = new AssetBudgetCategory();
+					budget.Name = category;
+					budget.Description = category + " year " + year;
+					budget.BudgetYear = year;
+					budget.BudgetAmount = category == "PRESERVE" ? preserve : rehab;
+					budget.FundingFormula = Formula(10);
+					budget.AssetBudgetDefinition = definition;
+					Result r = budget.Add();
+					if (!r.IsSuccess) Print("Add category " + category, r);
+				}
+			AssetBudgetCategoryCollection categories = new AssetBudgetCategoryCollection();
+			categories.AssetBudgetDefinition = definition.AssetBudgetDefinitionKey;
+			categories.BudgetYear = 1;
+			categories.SetOrderBy("CategoryOrder", OrderByDirection.Ascending);
+			categories.Load();
+			Console.WriteLine("  year 1: " + string.Join(", ", categories.Cast<AssetBudgetCategory>().Select(c => c.CategoryOrder + " " + c.Name + " " + c.BudgetAmount)));
+
+			BudgetAnalysis analysisOfBudget = new BudgetAnalysis();
+			analysisOfBudget.Description = name + " plan";
+			analysisOfBudget.AssetBudgetDefinition = definition;
+			analysisOfBudget.BeginningAnalysisYear = DateTime.Today.Year;
+			analysisOfBudget.InflationRate = 3;
+			analysisOfBudget.LogOptions = "FULL";
+			BudgetAnalysisNeedsLink link = new BudgetAnalysisNeedsLink();
+			link.NeedsAnalysis = analysis;
+			analysisOfBudget.BudgetAnalysisNeedsLinks.Add(link);
+			Print("Add budget analysis " + analysisOfBudget.Description, analysisOfBudget.Add());
+			Print("Run it as a batch task", analysisOfBudget.CreateProcess());
+			if (!print)
+				return analysisOfBudget;
+
+			BudgetAnalysisResultCollection results = new BudgetAnalysisResultCollection();
+			results.BudgetAnalysis = analysisOfBudget.BudgetAnalysisKey;
+			results.Load();
+			foreach (IBudgetAnalysisResult result in results)
+				Console.WriteLine("  " + (result.IsFunded ? "funded " + result.FundingYear : "unfunded") + ": " + result.NeedsAnalysisResult.TargetYear + " "
+					+ result.NeedsAnalysisResult.Activity.ActivityCode + " cost " + result.NeedsAnalysisResult.Cost + ", funded " + result.FundedAmount);
+			BudgetAnalysisResultLogCollection log = new BudgetAnalysisResultLogCollection();
+			log.BudgetAnalysis = analysisOfBudget.BudgetAnalysisKey;
+			log.Load();
+			Console.WriteLine("  log: " + log.Count + " entries, the funding ones:");
+			foreach (BudgetAnalysisResultLog entry in log.Cast<BudgetAnalysisResultLog>().Where(e => e.LogInformation.Contains("funded") || e.LogInformation.Contains("Funded")))
+				Console.WriteLine("  log " + entry.BudgetYear + ": " + entry.LogInformation + " (" + entry.Cost + ")");
+			return analysisOfBudget;
+		}
+
+		private static void BudgetReports(BudgetAnalysis budget, BudgetAnalysis lean)
+		{
+			DataSetPager ds;
+			PrintTable("Annual rehabilitation data by activity", budget.GetAnnualRehabReportDataWithSummarizedAct(out ds), ds);
+			PrintTable("Annual rehabilitation data by asset", budget.GetAnnualRehabReportDataWOSummarizedAct(out ds), ds);
+			double[,] data = null;
+			string[] labels = null;
+			PrintChart("Budget-year distribution by cost", budget.GetBudgetYearDistributionReportData(s_area, s_length, "Feet", "Cost", ref data, ref labels), data, labels);
+			BudgetAnalysisCollection both = new BudgetAnalysisCollection();
+			both.Add(budget);
+			both.Add(lean);
+			double[][,] curves = null;
+			Print("Budget comparison curve of PCI on roadways", both.GetBudgetComparisionData(100, "PCI", 6, ref curves));
+			if (curves != null)
+				for (int i = 0; i < curves.Length; i++)
+					Console.WriteLine("  " + (i == 0 ? "backlog" : i == 1 ? budget.Description : lean.Description) + ": "
+						+ string.Join(", ", Enumerable.Range(0, curves[i].GetLength(0)).Select(k => new DateTime((long)curves[i][k, 0]).Year + " " + Math.Round(curves[i][k, 1], 1))));
 		}
 
 		private static string Describe(Result r)

@@ -365,7 +365,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                         if (oCurv.PredictiveCurvePoints.Count > 0)  //Make sure theres data for this predicitive curve
                         {
                             oCurv.PredictiveCurvePoints.SetOrderBy("XValue", OrderByDirection.Ascending);
-                            oCurv.Load();
+                            oCurv.PredictiveCurvePoints.Load();
                             dYValue = oCurv.PredictiveCurvePoints[0].YValue;
                             res = Result.Success;
                         }
@@ -441,7 +441,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
 
                     AssetIndex assetPresentConditionIndexValue = new AssetIndex(intCurrentYear, dDeterioratedAssetIndexValue);
 
-                    _assetPresentConditionIndexValues.Add(intAssetKey, assetPresentConditionIndexValue);
+                    _assetPresentConditionIndexValues[intAssetKey] = assetPresentConditionIndexValue;
                 }
             }
             return theResult;

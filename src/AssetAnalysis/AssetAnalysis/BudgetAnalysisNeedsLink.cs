@@ -9,7 +9,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 	/// Business object that represents a single Asset Analysis Budget Needs Link.
 	/// </summary>
 	[Serializable]
-	public class BudgetAnalysisNeedsLink: Welririx.AssetManagement.AssetAnalysis.BudgetAnalysisNeedsLinkBase
+	public class BudgetAnalysisNeedsLink: Welririx.AssetManagement.AssetAnalysis.BudgetAnalysisNeedsLinkBase, IBudgetAnalysisNeedsLink
 	{					
 		/// <summary>
 		/// Default constructor.

@@ -10,7 +10,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 	/// Business object that represents a collection of Asset Analysis Budget Needs Link.
 	/// </summary>
 	[Serializable]
-	public class BudgetAnalysisNeedsLinkCollection: Welririx.AssetManagement.AssetAnalysis.BudgetAnalysisNeedsLinkCollectionBase		
+	public class BudgetAnalysisNeedsLinkCollection: Welririx.AssetManagement.AssetAnalysis.BudgetAnalysisNeedsLinkCollectionBase, IBudgetAnalysisNeedsLinkCollection
 	{
 		/// <summary>
 		/// Default constructor.

@@ -3068,7 +3068,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 				case (int)BaseAssetType.RailBridge:
 
-					IRailBridge oRailBridge = ServerApplication.NewComponent("Welririx.AssetManagement.Railway.RailBridge ",UserInfo) as IRailBridge;
+					IRailBridge oRailBridge = ServerApplication.NewComponent("Welririx.AssetManagement.Railway.RailBridge",UserInfo) as IRailBridge;
 
 					oRailBridge.AssetKey = iAssetKey;
 
@@ -3417,7 +3417,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 				case (int)BaseAssetType.IndWasteMain:
 
-					IIndWasteMain oIndMain = ServerApplication.NewComponent("Welririx.AssetManagement.IndWaste.IndWasteMain ",UserInfo) as IIndWasteMain;
+					IIndWasteMain oIndMain = ServerApplication.NewComponent("Welririx.AssetManagement.IndWaste.IndWasteMain",UserInfo) as IIndWasteMain;
 
 					oIndMain.AssetKey = iAssetKey;
 
@@ -3553,7 +3553,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 				case (int)BaseAssetType.RailBridge:
 
-					IRailBridge oRailBridge = ServerApplication.NewComponent("Welririx.AssetManagement.Railway.RailBridge ",UserInfo) as IRailBridge;
+					IRailBridge oRailBridge = ServerApplication.NewComponent("Welririx.AssetManagement.Railway.RailBridge",UserInfo) as IRailBridge;
 
 					oRailBridge.AssetKey = iAssetKey;
 

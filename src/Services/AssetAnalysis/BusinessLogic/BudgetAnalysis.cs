@@ -30,7 +30,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 	#region BudgetAnalysis
 
 	[Serializable]
-	public class BudgetAnalysis : BudgetAnalysisBase, IBudgetAnalysis
+	public class BudgetAnalysis : BudgetAnalysisBase, IBudgetAnalysis, Welririx.Core.BatchManager.IBatchProcess
 	{
 		#region Business Logic
         INeedsAnalysisResultCollection m_Segments;
@@ -1374,7 +1374,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 				{
 					IIndWasteMain iIndWasteMain =
 						ServerApplication.NewComponent(
-						"Welririx.AssetManagement.IndWaste.IndWasteMain ", this.UserInfo) as IIndWasteMain;
+						"Welririx.AssetManagement.IndWaste.IndWasteMain", this.UserInfo) as IIndWasteMain;
 					iIndWasteMain.AssetKey = intAssetKey;
 					iIndWasteMain.LoadByKey();
 
@@ -1570,7 +1570,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 				{
 					IRailBridge iRailBridge = 
 						ServerApplication.NewComponent(
-						"Welririx.AssetManagement.Railway.RailBridge ", this.UserInfo) as IRailBridge;
+						"Welririx.AssetManagement.Railway.RailBridge", this.UserInfo) as IRailBridge;
 					iRailBridge.AssetKey = intAssetKey;
 					iRailBridge.LoadByKey();
 
@@ -1862,7 +1862,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 				{
 					IRailBridge iRailBridge = 
 						ServerApplication.NewComponent(
-						"Welririx.AssetManagement.Railway.RailBridge ", this.UserInfo) as IRailBridge;
+						"Welririx.AssetManagement.Railway.RailBridge", this.UserInfo) as IRailBridge;
 					iRailBridge.AssetKey = intAssetKey;
 					iRailBridge.LoadByKey();
 
