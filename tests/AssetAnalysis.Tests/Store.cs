@@ -1,4 +1,6 @@
+using System;
 using System.Data;
+using System.IO;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Xunit;
@@ -10,6 +12,15 @@ namespace AssetAnalysis.Tests
 {
 	public static class Store
 	{
+		/// <summary>Starts the server on a new in-memory store with the start's site (example/site.sql), then runs the SQL.</summary>
+		public static void StartSite(string sql = null)
+		{
+			Start(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "site.sql")));
+			DataSet ds = null;
+			if (sql != null)
+				Assert.True(DataServices.ExecSQL(null, sql, null, ref ds).IsSuccess);
+		}
+
 		/// <summary>Starts the server on a new in-memory store and runs the SQL on it, as the host loads a site.</summary>
 		public static void Start(string sql = null)
 		{
