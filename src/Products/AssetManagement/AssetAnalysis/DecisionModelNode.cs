@@ -387,6 +387,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                     }
 
 
+                    bTargetYear = null;
                     bResult = ServerApplication.InvokeSpecificEvent(oNodeResultActivity.TargetYearFormula.HandlerKey, this.UserInfo, ref bTargetYear, oAssetSegment, oNodeResultActivity.ActivityKey);
                     if (bTargetYear == null)
                     {
