@@ -170,6 +170,7 @@ namespace Welririx.AssetAnalysis.Example
 			analysis.PrimaryModel = model;
 			analysis.SecondaryModel = model;
 			analysis.MaximumLengthInFeet = 2000;
+			analysis.MaximumLengthInMeters = 609.6;
 			analysis.LogPaths = analysis.LogIndexes = analysis.LogAllActivities = analysis.LogErrors = true;
 			NeedsAnalysisGroup group = new NeedsAnalysisGroup();
 			AssetGroup downtown = new AssetGroup();
