@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Runtime.CompilerServices;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Xunit;
@@ -15,6 +16,8 @@ namespace AssetAnalysis.Tests
 		/// <summary>Starts the server on a new in-memory store with the start's site (example/site.sql), then runs the SQL.</summary>
 		public static void StartSite(string sql = null)
 		{
+			// formulas are looked up among the loaded assemblies: load the site's
+			RuntimeHelpers.RunClassConstructor(typeof(Welririx.AssetAnalysis.Example.SiteFormulas).TypeHandle);
 			Start(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "site.sql")));
 			DataSet ds = null;
 			if (sql != null)
