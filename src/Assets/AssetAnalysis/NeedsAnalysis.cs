@@ -2016,7 +2016,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 			oDBOCollection.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Task.TaskName", ComparisonOperator.StartsWith, "NeedsAnalysis - "));
 			oDBOCollection.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Task.TaskType", ComparisonOperator.Equal, "1"));
 			oDBOCollection.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Task.Moniker", ComparisonOperator.Equal, "Welririx.AssetManagement.AssetAnalysis.NeedsAnalysis"));
-			oDBOCollection.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Task.Condition", ComparisonOperator.LikeAtEnd, this.NeedsAnalysisKey.ToString()));
+			oDBOCollection.Add(new IDOperativeByCommonID("Core.BatchProcessing", "Task.Condition", ComparisonOperator.Equal, this.NeedsAnalysisKey.ToString()));
 
 			oResult += oTaskCollection.Load(oDBOCollection);
 
