@@ -1,5 +1,4 @@
 // Stand-in for the other product modules: the members typed by the framework's formulas (Welririx.Core.IEventHandler).
-// TODO: excluded in the project file until Welririx.Core has its EventHandler component (moniker Welririx.Core.EventHandler).
 using Welririx.AssetManagement;
 using Welririx.Core;
 
