@@ -281,7 +281,7 @@ namespace Welririx.Core.Business
 				return Result.NoDataFound;
 			var where = columns.Select(c => Tuple.Create(c.Column, DbValue(c.Column))).ToList();
 			bool found = false;
-			DataStore.Select(Schema, where, null, 1, row => { ApplyRow(row); found = true; });
+			DataStore.Select(Schema, where, 1, row => { ApplyRow(row); found = true; });
 			return found ? Result.Success : Result.NoDataFound;
 		}
 

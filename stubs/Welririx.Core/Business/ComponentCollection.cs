@@ -121,18 +121,8 @@ namespace Welririx.Core.Business
 		/// <summary>Reads the rows that match the filter, in the order set, at most MaxRecords.</summary>
 		public Result Load(bool reload)
 		{
-			List<IComponent> items = new List<IComponent>();
-			DataStore.Select(Schema, Filter(), m_orderBy, MaxRecords, row =>
-			{
-				Component c = (Component)ServerApplication.NewComponent(ChildMoniker, UserInfo);
-				c.ApplyRow(row);
-				c.Parent = this;
-				items.Add(c);
-			}, true);
-			m_items = items;
-			IsLoaded = true;
-			m_bLoadTried = true;
-			return items.Count == 0 ? Result.NoDataFound : Result.Success;
+			return Load(null, null, null, true, true);
 		}
+
 	}
 }

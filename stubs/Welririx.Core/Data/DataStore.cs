@@ -77,13 +77,6 @@ namespace Welririx.Core.Data
 			return c.DataType == "I" ? (object)1 : " ";
 		}
 
-		internal static bool IsNullRecord(SchemaTable t, IDataRecord row)
-		{
-			if (!t.HasNullRec || t.PrimaryKeyColl.Count != 1) return false;
-			object v = row[KeyColumn(t, t.PrimaryKeyColl[0])];
-			return Convert.ToString(v, CultureInfo.InvariantCulture) == Convert.ToString(NullKey(t), CultureInfo.InvariantCulture);
-		}
-
 		private static string SqlType(string dataType)
 		{
 			switch (dataType)
@@ -135,22 +128,16 @@ namespace Welririx.Core.Data
 			return " WHERE " + string.Join(" AND ", where.Select(w => { args.Add(w.Item2); return "\"" + w.Item1 + "\" IS @p" + (args.Count - 1); }));
 		}
 
-		internal static void Select(SchemaTable t, List<Tuple<string, object>> where, List<Tuple<string, OrderByDirection>> orderBy, int max, Action<IDataRecord> read, bool skipNullRecord = false)
+		internal static void Select(SchemaTable t, List<Tuple<string, object>> where, int max, Action<IDataRecord> read)
 		{
 			Create(t);
 			var args = new List<object>();
 			string sql = "SELECT * FROM " + Name(t) + Where(where, args);
-			if (orderBy != null && orderBy.Count > 0)
-				sql += " ORDER BY " + string.Join(", ", orderBy.Select(o => "\"" + o.Item1 + "\"" + (o.Item2 == OrderByDirection.Descending ? " DESC" : "")));
 			int count = 0;
 			using (SqliteCommand cmd = Command(sql, args.ToArray()))
 			using (SqliteDataReader r = cmd.ExecuteReader())
-				while (r.Read() && (max <= 0 || count < max))
-				{
-					if (skipNullRecord && IsNullRecord(t, r)) continue;
+				while (r.Read() && (max <= 0 || count++ < max))
 					read(r);
-					count++;
-				}
 		}
 
 		internal static int NextKey(SchemaTable t, string keyColumn)
