@@ -184,6 +184,7 @@ INSERT INTO Core.EVENTHANDLER (HANDLERKEY, HANDLERDISPLAYNAME, HANDLERCLASSNAME)
 		{
 			// this year: the rail bridge's 30 m by 20 ft deck; next year: the landscape's acre; the roadway and the main have no area
 			Assert.Equal(new[] { 182.88, 4046.856, 0, 0, 0, 0, 0, 0, 0, 0 }, Distribution("Square Meters", "Area"));
+			Assert.Equal(1, Distribution("Acres", "Area")[1]); // asked in the landscape's own unit
 		}
 
 		[Fact]

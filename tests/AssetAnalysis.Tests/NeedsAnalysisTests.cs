@@ -411,6 +411,12 @@ INSERT INTO Core.EVENTHANDLER (HANDLERKEY, HANDLERDISPLAYNAME, HANDLERCLASSNAME)
 			overlay = Results(segments[0])[0];
 			Assert.Equal(0, overlay.ResultActivities.Count + overlay.ResultDecisionPaths.Count + overlay.ResultIndexes.Count);
 			Assert.Equal("failed No Results Found", Plan(segments[1]));
+
+			// without LogErrors, the stored segments keep no message either: the landscape has no index history
+			NeedsAnalysis silent = New("Silent", m_pavement, null, 6, 0);
+			Assert.True(silent.Add().IsSuccess);
+			Run(silent);
+			Assert.Equal("", Segments(silent)[1].ErrorLogMessage);
 		}
 
 		[Fact]
@@ -419,7 +425,7 @@ INSERT INTO Core.EVENTHANDLER (HANDLERKEY, HANDLERDISPLAYNAME, HANDLERCLASSNAME)
 			// a roadway result node of overlay and reconstruction, whose target-year formula gives a year for an overlay only
 			DecisionModel model = Model("YEARS", new[] { 2, 1, 11 }, new[] { 3, 2, 0, 20, 3, 4 });
 			NeedsAnalysis analysis = New("Years", model, null, 3, 0);
-			analysis.LogNoActivity = true;
+			analysis.LogNoActivity = analysis.LogErrors = true;
 			Assert.True(analysis.Add().IsSuccess);
 			Assert.True(Run(analysis).IsSuccess);
 

@@ -1897,6 +1897,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 				foreach(INeedsAnalysisSegment oSegment in this.Segments)
 				{
 					oSegment.ErrorLogMessage = "";
+					oResult += oSegment.UpdateSegment();
 				}
 			}
 
@@ -2876,11 +2877,8 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					dArea = oLScape.AreaSize;
 					sAreaUOM = oLScape.AreaSizeUnitOfMeasure;
 					
-					if(sAreaUOM != sUOM)
-					{
-						dArea = this.ConvertandCalculateArea(htArea,htLength, sUOM,
-							dArea, sAreaUOM, null, null, null, null);
-					}
+					dArea = this.ConvertandCalculateArea(htArea,htLength, sUOM,
+						dArea, sAreaUOM, null, null, null, null);
 					break;
 
 				case (int)BaseAssetType.StreetAppurtenance:
@@ -2894,11 +2892,8 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					dArea = oStreetApp.AreaSize;
 					sAreaUOM = oStreetApp.AreaSizeUOM;
 
-					if(sAreaUOM != sUOM)
-					{
-						dArea = this.ConvertandCalculateArea(htArea,htLength, sUOM,
-							dArea, sAreaUOM, null, null, null, null);
-					}
+					dArea = this.ConvertandCalculateArea(htArea,htLength, sUOM,
+						dArea, sAreaUOM, null, null, null, null);
 
 					break;
 
@@ -2913,11 +2908,8 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					dArea = oPark.AreaSize;
 					sAreaUOM = oPark.AreaSizeUnitOfMeasure;
 
-					if(sAreaUOM != sUOM)
-					{
-						dArea = this.ConvertandCalculateArea(htArea,htLength, sUOM,
-							dArea, sAreaUOM, null, null, null, null);
-					}
+					dArea = this.ConvertandCalculateArea(htArea,htLength, sUOM,
+						dArea, sAreaUOM, null, null, null, null);
 					
 					break;
 
