@@ -170,10 +170,13 @@ namespace AssetAnalysis.Tests
 			IDecisionModelNode root = model.NodeTree;
 			Assert.Equal(new[] { 2, 4 }, root.Nodes.Cast<IDecisionModelNode>().Select(n => n.NodeID).ToArray());
 			Assert.Equal(5, root.Nodes.Cast<IDecisionModelNode>().Last().Nodes.Cast<IDecisionModelNode>().Single().NodeID);
-			// the saved nodes stay real nodes: they still update
-			Find(model, 4).NodeName = "Still saved";
-			Assert.True(Find(model, 4).UpdateNode().IsSuccess);
+			// the saved nodes stay real nodes of their model: they still update, with the model's checks
+			IDecisionModelNode saved = Find(model, 4);
+			saved.NodeName = "Still saved";
+			Assert.True(saved.UpdateNode().IsSuccess);
 			Assert.Equal("Still saved", Find(Load("PAVE"), 4).NodeName);
+			saved.NodeID = 2;
+			Assert.Equal("This NodeID already exists in this Decision Model", saved.UpdateNode().Description);
 		}
 
 		[Fact]

@@ -78,7 +78,8 @@ namespace Welririx.Core.Business
 			if (!m_items.Contains(item))
 			{
 				m_items.Add(item);
-				((Component)item).Parent = this;
+				if (((Component)item).Parent == null) // a component added to a second collection stays its owner's
+					((Component)item).Parent = this;
 				foreach (DBParentLinkage link in ParentLinkages.Where(l => !IsNull(l.ChildColumn)))
 					((Component)item).Link(link.ChildColumn, GetDataValue(link.ChildColumn));
 			}
