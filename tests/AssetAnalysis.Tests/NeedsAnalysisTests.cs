@@ -51,8 +51,9 @@ INSERT INTO AssetManagement.ASSETGRPITEM (GRPITEMKEY, GROUPKEY, COMPKEY, FEETFRO
 	(7, 3, 2, 2500, 4000), (8, 3, 3, 0, 0), (9, 4, 3, 0, 0), (10, 4, 6, 0, 0),
 	(11, 5, 2, 500, 1150), (12, 5, 2, 1150, 4100), (13, 5, 2, 1250, 1400), (14, 5, 3, 0, 0), (15, 5, 3, 0, 0),
 	(16, 6, 3, 0, 0), (17, 6, 4, 0, 0);
-INSERT INTO AssetManagement_Roadway.RWATTRTYPE (ATTRTYPEKEY, CODE, DESCRIPTION) VALUES (4, 'WIDTH', 'Width in feet');
+INSERT INTO AssetManagement_Roadway.RWATTRTYPE (ATTRTYPEKEY, CODE, DESCRIPTION) VALUES (4, 'WIDTH', 'Width in feet'), (5, 'PAVED', 'Paved on');
 INSERT INTO AssetManagement_Roadway.RWATTR (RWATTRKEY, COMPKEY, ATTRTYPEKEY, FLOATVALUE, FEETFROM, FEETTO) VALUES (5, 2, 4, 24, 0, 5280);
+INSERT INTO AssetManagement_Roadway.RWATTR (RWATTRKEY, COMPKEY, ATTRTYPEKEY, DATEVALUE, FEETFROM, FEETTO) VALUES (6, 2, 5, '2015-07-01', 0, 5280);
 INSERT INTO WorkManagement.ACTDEFN (ACTKEY, ACTCODE, DESCRIPTION) VALUES (5, 'RELINE', 'Sewer relining');
 INSERT INTO WorkManagement.ACTDEFNINDEX (AFFNDXKEY, ACTKEY, INSPNDXKEY, HANDLERKEY) VALUES (6, 5, 3, 22);
 INSERT INTO Core.EVENTHANDLER (HANDLERKEY, HANDLERDISPLAYNAME, HANDLERCLASSNAME) VALUES
@@ -529,6 +530,9 @@ INSERT INTO Core.EVENTHANDLER (HANDLERKEY, HANDLERDISPLAYNAME, HANDLERCLASSNAME)
 			Assert.False(roadway.FeatureExistsEqualToGreaterThan("ATTRIBUTE", "WIDTH", 30));
 			Assert.True(roadway.FeatureExistsEqualToLessThan("ATTRIBUTE", "WIDTH", 24));
 			Assert.False(roadway.FeatureExistsEqualToLessThan("ATTRIBUTE", "WIDTH", 20));
+			// paved on 1 July 2015
+			Assert.True(roadway.FeatureExists("ATTRIBUTE", "PAVED", new DateTime(2015, 7, 1)));
+			Assert.False(roadway.FeatureExists("ATTRIBUTE", "PAVED", new DateTime(2015, 7, 2)));
 			// only a roadway has features
 			Assert.False(Segment(3, 0, 0).FeatureExists("LANE", "BIKE"));
 		}

@@ -201,7 +201,14 @@ namespace Welririx.Core.Data
 			internal Query Where(DBOperativeCollection conditions)
 			{
 				foreach (IDOperative op in conditions ?? new DBOperativeCollection())
-					m_where.Add(Condition(Expression(op), op.Comparison, op.Value));
+				{
+					// a date given as text (DateTime.ToString()) is compared as a date, as the database does
+					SchemaColumn column = Resolve(op, false).Item3;
+					bool textDate = column != null && ClrType(column.DataType) == typeof(DateTime) && op.Value is string && (string)op.Value != "";
+					m_where.Add(textDate ? Condition("strftime('%Y-%m-%d %H:%M:%f', " + Expression(op) + ")", op.Comparison,
+							DateTime.Parse((string)op.Value).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture))
+						: Condition(Expression(op), op.Comparison, op.Value));
+				}
 				return this;
 			}
 
