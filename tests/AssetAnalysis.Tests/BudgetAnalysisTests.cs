@@ -290,6 +290,13 @@ namespace AssetAnalysis.Tests
 			BudgetAnalysisNeedsLinkCollection links = new BudgetAnalysisNeedsLinkCollection();
 			links.Load();
 			Assert.Equal(other.BudgetAnalysisKey, links.Cast<IBudgetAnalysisNeedsLink>().Single().BudgetAnalysis.BudgetAnalysisKey);
+
+			// an analysis added after the last one is deleted takes a new key, not the deleted one's results
+			Assert.NotEmpty(Results(other, "N"));
+			Assert.True(Load(other).Delete().IsSuccess);
+			BudgetAnalysis next = NewAnalysis(Needs(0, 300, 1), budget, 0, "FULL");
+			Assert.True(next.Add().IsSuccess);
+			Assert.Empty(Results(next, "N"));
 		}
 	}
 }

@@ -303,7 +303,7 @@ namespace Welririx.Core.Business
 			m_bBusy = true;
 			try
 			{
-				// an unset integer key, or one that a sequence (RefTable ZEQ_...) gives, is the next free key
+				// an unset integer key, or one that a sequence (RefTable ZEQ_...) gives, is the next key, never one handed out before
 				if (m_keyColumns.Count == 1 && UnderlyingDataStore.GetColumnType(m_keyColumns[0].Column) == typeof(int)
 					&& (IsNull(m_keyColumns[0].Column) || (schema.Columns[m_keyColumns[0].Column].RefTable ?? "").StartsWith("ZEQ_")))
 					SetDataValue(m_keyColumns[0].Column, DataStore.NextKey(schema, m_keyColumns[0].Column));

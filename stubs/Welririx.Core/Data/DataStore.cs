@@ -140,11 +140,16 @@ namespace Welririx.Core.Data
 					read(r);
 		}
 
+		/// <summary>The next key: past the table's highest and past every key handed out before, as a sequence gives it.</summary>
 		internal static int NextKey(SchemaTable t, string keyColumn)
 		{
 			Create(t);
-			using (SqliteCommand cmd = Command("SELECT COALESCE(MAX(\"" + keyColumn + "\"), 1) + 1 FROM " + Name(t)))
-				return Convert.ToInt32(cmd.ExecuteScalar());
+			Execute("CREATE TABLE IF NOT EXISTS main.\"KEYSEQUENCE\" (\"TABLENAME\" TEXT PRIMARY KEY, \"LASTKEY\" INTEGER)");
+			int key;
+			using (SqliteCommand cmd = Command("SELECT MAX(COALESCE(MAX(\"" + keyColumn + "\"), 1), COALESCE((SELECT \"LASTKEY\" FROM main.\"KEYSEQUENCE\" WHERE \"TABLENAME\" = @p0), 1)) + 1 FROM " + Name(t), Name(t)))
+				key = Convert.ToInt32(cmd.ExecuteScalar());
+			Execute("INSERT OR REPLACE INTO main.\"KEYSEQUENCE\" VALUES (@p0, @p1)", Name(t), key);
+			return key;
 		}
 
 		internal static void Insert(SchemaTable t, List<Tuple<string, object>> values)
