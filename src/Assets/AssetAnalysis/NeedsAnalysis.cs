@@ -1896,8 +1896,11 @@ namespace Welririx.AssetManagement.AssetAnalysis
 			{
 				foreach(INeedsAnalysisSegment oSegment in this.Segments)
 				{
-					oSegment.ErrorLogMessage = "";
-					oResult += oSegment.UpdateSegment();
+					if(oSegment.ErrorLogMessage != "")
+					{
+						oSegment.ErrorLogMessage = "";
+						oResult += oSegment.UpdateSegment();
+					}
 				}
 			}
 

@@ -167,9 +167,10 @@ namespace Welririx.Core.Data
 			}
 
 			/// <summary>The column's expression; a whole table stands for its key.</summary>
-			private string Expression(IDOperative op)
+			private string Expression(IDOperative op) { return Expression(Resolve(op, false)); }
+
+			private static string Expression(Tuple<string, SchemaTable, SchemaColumn> r)
 			{
-				Tuple<string, SchemaTable, SchemaColumn> r = Resolve(op, false);
 				return Column(r.Item1, r.Item3 != null ? r.Item3.Name : KeyColumn(r.Item2, r.Item2.PrimaryKeyColl[0]));
 			}
 
@@ -202,12 +203,16 @@ namespace Welririx.Core.Data
 			{
 				foreach (IDOperative op in conditions ?? new DBOperativeCollection())
 				{
+					Tuple<string, SchemaTable, SchemaColumn> r = Resolve(op, false);
+					string c = Expression(r);
+					object value = op.Value;
 					// a date given as text (DateTime.ToString()) is compared as a date, as the database does
-					SchemaColumn column = Resolve(op, false).Item3;
-					bool textDate = column != null && ClrType(column.DataType) == typeof(DateTime) && op.Value is string && (string)op.Value != "";
-					m_where.Add(textDate ? Condition("strftime('%Y-%m-%d %H:%M:%f', " + Expression(op) + ")", op.Comparison,
-							DateTime.Parse((string)op.Value).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture))
-						: Condition(Expression(op), op.Comparison, op.Value));
+					if (r.Item3 != null && ClrType(r.Item3.DataType) == typeof(DateTime) && value is string && (string)value != "")
+					{
+						c = "strftime('%Y-%m-%d %H:%M:%f', " + c + ")";
+						value = DateTime.Parse((string)value).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+					}
+					m_where.Add(Condition(c, op.Comparison, value));
 				}
 				return this;
 			}

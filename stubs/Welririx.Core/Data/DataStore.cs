@@ -34,6 +34,7 @@ namespace Welririx.Core.Data
 			s_dataSource = dataSource;
 			s_connection = new SqliteConnection("Data Source=" + dataSource);
 			s_connection.Open();
+			Execute("CREATE TABLE IF NOT EXISTS main.\"KEYSEQUENCE\" (\"TABLENAME\" TEXT PRIMARY KEY, \"LASTKEY\" INTEGER)");
 		}
 
 		internal static string Owner(SchemaTable t) { return t.Owner ?? t.ProductFamily.Replace('.', '_'); }
@@ -140,11 +141,10 @@ namespace Welririx.Core.Data
 					read(r);
 		}
 
-		/// <summary>The next key: past the table's highest and past every key handed out before, as a sequence gives it.</summary>
+		/// <summary>The next key: past the table's highest and past every key handed out before (KEYSEQUENCE), as a sequence gives it.</summary>
 		internal static int NextKey(SchemaTable t, string keyColumn)
 		{
 			Create(t);
-			Execute("CREATE TABLE IF NOT EXISTS main.\"KEYSEQUENCE\" (\"TABLENAME\" TEXT PRIMARY KEY, \"LASTKEY\" INTEGER)");
 			int key;
 			using (SqliteCommand cmd = Command("SELECT MAX(COALESCE(MAX(\"" + keyColumn + "\"), 1), COALESCE((SELECT \"LASTKEY\" FROM main.\"KEYSEQUENCE\" WHERE \"TABLENAME\" = @p0), 1)) + 1 FROM " + Name(t), Name(t)))
 				key = Convert.ToInt32(cmd.ExecuteScalar());
