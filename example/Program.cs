@@ -186,8 +186,9 @@ namespace Welririx.AssetAnalysis.Example
 			Console.WriteLine("  " + analysis.NeedsAnalysisID + ", " + analysis.PeriodYears + ", " + analysis.SegmentationRules + ", linear assets: " + analysis.LinearAssetsExists());
 
 			Print("Run it as a batch task", RunAsBatchTask("NeedsAnalysis - " + analysis.Description, "Welririx.AssetManagement.AssetAnalysis.NeedsAnalysis", analysis.NeedsAnalysisKey));
+			int analysisKey = analysis.NeedsAnalysisKey;
 			analysis = new NeedsAnalysis();
-			analysis.NeedsAnalysisKey = 2;
+			analysis.NeedsAnalysisKey = analysisKey;
 			analysis.LoadByKey();
 			Console.WriteLine("  " + analysis.StatusDescription + ", " + analysis.NoOfAssetsProcessed() + " assets in " + analysis.Segments.Count + " segments");
 			foreach (INeedsAnalysisSegment segment in analysis.Segments)
