@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
             _budgetAnalysisBaseData.BUDGETDEFINITION = NullDefault.IntDefault;
             _budgetAnalysisBaseData.DESCRIPTION = NullDefault.StringDefault;
             _budgetAnalysisBaseData.INFLATIONRATE = NullDefault.DoubleDefault;
-            _budgetAnalysisBaseData.LOGOPTIONS = "'ERROR'";
+            _budgetAnalysisBaseData.LOGOPTIONS = "ERROR";
             _budgetAnalysisBaseData.MODBY = NullDefault.StringDefault;
             _budgetAnalysisBaseData.MODDTTM = NullDefault.DateTimeDefault;
             _budgetAnalysisBaseData.RUNDTTM = NullDefault.DateTimeDefault;

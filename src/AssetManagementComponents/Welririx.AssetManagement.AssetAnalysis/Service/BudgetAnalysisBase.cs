@@ -1398,7 +1398,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 			this._budgetAnalysisBaseData.BUDGETDEFINITION = NullDefault.IntDefault;
 			this._budgetAnalysisBaseData.DESCRIPTION = NullDefault.StringDefault;
 			this._budgetAnalysisBaseData.INFLATIONRATE = NullDefault.DoubleDefault;
-			this._budgetAnalysisBaseData.LOGOPTIONS = @"'ERROR'";
+			this._budgetAnalysisBaseData.LOGOPTIONS = @"ERROR";
 			this._budgetAnalysisBaseData.MODBY = NullDefault.StringDefault;
 			this._budgetAnalysisBaseData.MODDTTM = NullDefault.DateTimeDefault;
 			this._budgetAnalysisBaseData.RUNDTTM = NullDefault.DateTimeDefault;
