@@ -371,6 +371,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 					if(oResult.IsSuccess == false)
 					{
+						this.RollBackTransaction("RecreateProcess");
 						return oResult;
 					}
 
@@ -378,6 +379,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 					if(oResult.IsSuccess == false)
 					{
+						this.RollBackTransaction("RecreateProcess");
 						return oResult;
 					}
 
