@@ -15,7 +15,7 @@ using EventHandler = Welririx.Core.EventHandler;
 
 namespace AssetAnalysis.Tests
 {
-	/// <summary>Formulas of the needs-analysis tests, beside the site's (event-handler rows 20-23 below).</summary>
+	/// <summary>Formulas of the needs-analysis tests, beside the site's (event-handler rows 20-24 below).</summary>
 	public static class NeedsFormulas
 	{
 		/// <summary>Target year: this year for an overlay; no year (the formula fails) for any other activity.</summary>
@@ -31,6 +31,9 @@ namespace AssetAnalysis.Tests
 		{
 			return segment.AssetIndexHistories.Length > 0 ? true : throw new InvalidOperationException("not surveyed");
 		}
+
+		/// <summary>A decision formula that gives a number, not a yes or no.</summary>
+		public static double Condition(INeedsAnalysisSegment segment) { return 64; }
 
 		/// <summary>SCI (reverse scale: 5 worst, 1 best) after a repair.</summary>
 		public static double SciAfterRepair(IWorkOrder workOrder, double value, DateTime date, double deteriorated) { return 1; }
@@ -60,7 +63,8 @@ INSERT INTO Core.EVENTHANDLER (HANDLERKEY, HANDLERDISPLAYNAME, HANDLERCLASSNAME)
 	(20, 'Overlay year only', 'AssetAnalysis.Tests.NeedsFormulas.OverlayYearOnly'),
 	(21, 'Broken', 'AssetAnalysis.Tests.NeedsFormulas.Broken'),
 	(22, 'SCI after repair', 'AssetAnalysis.Tests.NeedsFormulas.SciAfterRepair'),
-	(23, 'Surveyed', 'AssetAnalysis.Tests.NeedsFormulas.Surveyed');";
+	(23, 'Surveyed', 'AssetAnalysis.Tests.NeedsFormulas.Surveyed'),
+	(24, 'Condition', 'AssetAnalysis.Tests.NeedsFormulas.Condition');";
 
 		private readonly DecisionModel m_pavement;
 
@@ -453,6 +457,12 @@ INSERT INTO Core.EVENTHANDLER (HANDLERKEY, HANDLERDISPLAYNAME, HANDLERCLASSNAME)
 			Assert.True(Run(analysis).IsSuccess);
 			Assert.Equal(new[] { "0 CRACKSEAL", "0 CRACKSEAL" }, Segments(analysis).Select(Plan).ToArray());
 			Assert.Equal("Complete", Load(analysis.NeedsAnalysisKey).StatusDescription);
+
+			// a decision that gives no yes or no takes neither branch: the segment fails and stays unprocessed
+			NeedsAnalysis numbers = New("Numbers", Model("NUMBERS", new[] { 2, 1, 24 }, new[] { 3, 2, 0, 9, 2 }), null, 6, 0);
+			Assert.True(numbers.Add().IsSuccess);
+			Assert.False(Run(numbers).IsSuccess);
+			Assert.Equal(new[] { false, false }, Segments(numbers).Select(s => s.Processed).ToArray());
 		}
 
 		[Fact]

@@ -278,7 +278,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                                 }
                             }
 
-                            if ((String.IsNullOrEmpty(this.DecisionFormula.HandlerDisplayName)) && (String.IsNullOrEmpty(this.DecisionFormula.HandlerClassName)))
+                            if ((this.DecisionFormula == null) || ((String.IsNullOrEmpty(this.DecisionFormula.HandlerDisplayName)) && (String.IsNullOrEmpty(this.DecisionFormula.HandlerClassName))))
                             {
                                 if (this.NodeErrors != null)
                                     this.NodeErrors = this.NodeErrors + sErrorSeparator;
@@ -331,6 +331,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 {
                     oAssetSegment.ErrorLogMessage = exc.Message;
                 }
+                bResult = bResult + new Result(21, ResultSeverity.Exception, exc);
 			}
 						
 			return bResult;
@@ -475,6 +476,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 {
                     oAssetSegment.ErrorLogMessage = exc.Message;
                 }
+                bResult = bResult + new Result(21, ResultSeverity.Exception, exc);
             }
             return (bResult);
         }
@@ -598,7 +600,8 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             oResult = oResult + activity.Update();
                     }
                 }
-                oResult = BeginTransaction("U_1141_8973");
+                if (oResult.IsSuccess)
+                    oResult = BeginTransaction("U_1141_8973");
                 if (oResult.IsSuccess)
                 {
                     try
@@ -630,19 +633,18 @@ namespace Welririx.AssetManagement.AssetAnalysis
             if (m_bIsVirtualNode)
                 return oResult;
 
-            foreach (IResultActivity activity in this.ResultActivities)
-            {
-                oResult = oResult + activity.Delete();
-            }
-
-
             oResult = BeginTransaction("D_1141_8973");
             if (oResult.IsSuccess)
             {
                 try
                 {
                     base.ProcessCollectionsRecursively = true;
-                    oResult = DeleteInternal();
+                    foreach (IResultActivity activity in this.ResultActivities)
+                    {
+                        oResult = oResult + activity.Delete();
+                    }
+                    if (oResult.IsSuccess)
+                        oResult = DeleteInternal();
 
                     if (oResult.IsSuccess)
                     {
