@@ -122,9 +122,10 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         oResult += this.RollBackTransaction("DeleteDecisionModelNodes");
                     }
                 }
-                catch
+                catch (Exception e)
                 {
                     oResult += this.RollBackTransaction("DeleteDecisionModelNodes");
+                    oResult += new Result(2033, ResultSeverity.Severe, e);
                 }
             }
 
@@ -155,9 +156,10 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         oResult += this.RollBackTransaction("DeleteDecisionModelAllNodes");
                     }
                 }
-                catch
+                catch (Exception e)
                 {
                     oResult += this.RollBackTransaction("DeleteDecisionModelAllNodes");
+                    oResult += new Result(2033, ResultSeverity.Severe, e);
                 }
             }
             return oResult;
@@ -675,6 +677,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 copyMe.NodeKey.DecisionModelNodeKey = copiedNode.DecisionModelNodeKey;
                 if (result.IsSuccess)
                     result = copyMe.Add();
+                if (result.HasFailed) break;
             
             }
             return result;
