@@ -204,7 +204,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 				result = GetChild("Welririx.AssetManagement.AssetAnalysis.AssetBudgetDefinition", "AssetBudgetDefinition", ref oTheChild, true);
 
-				if((result[0].Code == 30))
+				if((result[0].Code == ResultCode.NewBO))
 				{			
 					((IAssetBudgetDefinitionBase)((IAssetBudgetDefinition)oTheChild)).AssetBudgetDefinitionKey = _assetBudgetCategoryBaseData.ASSETBUDGETDEFNKEY;
 				}
@@ -496,7 +496,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 				result = GetChild("Welririx.Core.EventHandler", "FundingFormula", ref oTheChild, true);
 
-				if((result[0].Code == 30))
+				if((result[0].Code == ResultCode.NewBO))
 				{			
 					((IEventHandlerBase)((IEventHandler)oTheChild)).HandlerKey = _assetBudgetCategoryBaseData.FUNDINGFORMULA;
 				}
@@ -1117,7 +1117,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
 					break;
@@ -1148,7 +1148,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 
 					break;
@@ -1178,7 +1178,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 
 					break;
@@ -1214,7 +1214,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 
 					break;
@@ -1245,7 +1245,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
 					}
 
 					break;
@@ -1281,7 +1281,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 
 					break;
@@ -1312,7 +1312,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 
 					break;
@@ -1343,7 +1343,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
 					break;
@@ -1374,7 +1374,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 
 					break;
@@ -1405,7 +1405,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
 					break;
@@ -1436,7 +1436,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 
 					break;
@@ -1472,7 +1472,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ContactEngineering, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
 					break;

@@ -259,7 +259,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                     }
                     else
                     {
-                        retVal = new Result(28011, ResultSeverity.Error,
+                        retVal = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error,
                             this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(),
                             Convert.ToString(value)));
                     }
@@ -293,7 +293,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                     }
                     else
                     {
-                        retVal = new Result(28011, ResultSeverity.Error,
+                        retVal = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error,
                             this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(),
                             Convert.ToString(value)));
                     }
@@ -321,7 +321,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                     }
                     else
                     {
-                        retVal = new Result(28011, ResultSeverity.Error,
+                        retVal = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error,
                             this.LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).ToString(),
                             Convert.ToString(value)));
                     }

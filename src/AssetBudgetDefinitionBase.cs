@@ -103,7 +103,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 				IComponent child = null;
 				Result result = GetChild("Welririx.AssetManagement.AssetAnalysis.AssetBudgetCategoryCollection", "AssetBudgetCategories", ref child);
 
-				if(result[0].Code == 30)
+				if(result[0].Code == ResultCode.NewBO)
 				{
 					((IAssetBudgetCategoryCollection)child).AssetBudgetDefinition = _assetBudgetDefinitionBaseData.ASSETBUDGETDEFNKEY;
 				}
@@ -621,7 +621,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -645,7 +645,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "ASSETBUDGETDEFNKEY":
@@ -671,7 +671,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "BUDGETPERIOD":
@@ -695,7 +695,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "DESCRIPTION":
@@ -719,7 +719,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -743,7 +743,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -767,7 +767,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "NAME":
@@ -797,7 +797,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "SPLITACROSSYEARS":
@@ -821,7 +821,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SevereError, base.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				default:

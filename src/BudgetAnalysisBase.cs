@@ -220,7 +220,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					@"AssetBudgetDefinition", 
 					ref childAssetBudgetDefinition, true);
 				//Result check
-				if (resultAssetBudgetDefinition[0].Code == 30)
+				if (resultAssetBudgetDefinition[0].Code == ResultCode.NewBO)
 				{
 					((IAssetBudgetDefinitionBase)childAssetBudgetDefinition).AssetBudgetDefinitionKey=this._budgetAnalysisBaseData.BUDGETDEFINITION; 
 				}
@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					(@"Welririx.AssetManagement.AssetAnalysis.BudgetAnalysisNeedsLinkCollection", 
 					@"BudgetAnalysisNeedsLinks", 
 					ref childBudgetAnalysisNeedsLinks);
-				if (resultBudgetAnalysisNeedsLinks[0].Code == 30)
+				if (resultBudgetAnalysisNeedsLinks[0].Code == ResultCode.NewBO)
 				{
 					((IBudgetAnalysisNeedsLinkCollectionBase)childBudgetAnalysisNeedsLinks).BudgetAnalysis = this._budgetAnalysisBaseData.BUDGETANALYSISKEY;
 				}
@@ -327,7 +327,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					(@"Welririx.AssetManagement.AssetAnalysis.BudgetAnalysisResultLogCollection", 
 					@"BudgetAnalysisResultLogs", 
 					ref childBudgetAnalysisResultLogs);
-				if (resultBudgetAnalysisResultLogs[0].Code == 30)
+				if (resultBudgetAnalysisResultLogs[0].Code == ResultCode.NewBO)
 				{
 					((IBudgetAnalysisResultLogCollectionBase)childBudgetAnalysisResultLogs).BudgetAnalysis = this._budgetAnalysisBaseData.BUDGETANALYSISKEY;
 				}
@@ -1085,7 +1085,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				 }
@@ -1114,7 +1114,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				 }
@@ -1143,7 +1143,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				 }
@@ -1170,7 +1170,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				 }
@@ -1199,7 +1199,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				 }
@@ -1228,7 +1228,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				 }
@@ -1257,7 +1257,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				 }
@@ -1286,7 +1286,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				 }
@@ -1315,7 +1315,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				 }
@@ -1344,7 +1344,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				 }
@@ -1373,7 +1373,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Result(28011,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Warning,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				 }

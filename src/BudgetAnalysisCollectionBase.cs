@@ -217,7 +217,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                    return theResult;
                 }
                 else
-                    return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                    return new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
             }
             else if(name.ToUpper() == "BUDGETDEFINITION"){
                 if(CanAutoLoad(name)) LoadByKey();
@@ -235,7 +235,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                    return theResult;
                 }
                 else
-                    return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                    return new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
             }
             else theResult = base.SetDataValue(name, value);
             return theResult;

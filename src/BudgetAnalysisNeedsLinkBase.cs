@@ -167,7 +167,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					this._budgetAnalysisNeedsLinkBaseData.SetNotNull("BUDGETANALYSIS");
 				}
 				oResult = base.GetChild("Welririx.AssetManagement.AssetAnalysis.BudgetAnalysis", "BudgetAnalysis", ref oComponent, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewBO)
 				{
 					((IBudgetAnalysisBase)oComponent).BudgetAnalysisKey = this._budgetAnalysisNeedsLinkBaseData.BUDGETANALYSIS;
 				}
@@ -227,7 +227,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					this._budgetAnalysisNeedsLinkBaseData.SetNotNull("NEEDSANALYSIS");
 				}
 				oResult = base.GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysis", "NeedsAnalysis", ref oComponent, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewBO)
 				{
 					((INeedsAnalysisBase)oComponent).NeedsAnalysisKey = this._budgetAnalysisNeedsLinkBaseData.NEEDSANALYSIS;
 				}

@@ -276,7 +276,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 							fi = new System.Globalization.NumberFormatInfo();
 							fi.NumberDecimalSeparator = ".";
 						}
-						eRes = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, fi)));
+						eRes = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, fi)));
 					} 
 					break;
 				}
@@ -318,7 +318,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 							fi = new System.Globalization.NumberFormatInfo();
 							fi.NumberDecimalSeparator = ".";
 						}
-						eRes = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, fi)));
+						eRes = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value, fi)));
 					} 
 					break;
 				}

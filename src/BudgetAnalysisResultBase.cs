@@ -60,7 +60,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 _budgetAnalysisResultBaseData.SetNotNull("BUDGETANALYSISKEY");
             }
             childCallResult = GetChild("Welririx.AssetManagement.AssetAnalysis.BudgetAnalysis", "BudgetAnalysis", ref child, true);
-            if (childCallResult[0].Code == 30)
+            if (childCallResult[0].Code == ResultCode.NewBO)
             {
                 ((Welririx.AssetManagement.AssetAnalysis.IBudgetAnalysisBase)((Welririx.AssetManagement.AssetAnalysis.IBudgetAnalysis)child)).BudgetAnalysisKey = _budgetAnalysisResultBaseData.BUDGETANALYSISKEY;
             }
@@ -274,7 +274,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 _budgetAnalysisResultBaseData.SetNotNull("NEEDSANALYSISRESULT");
             }
             childCallResult = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisResult", "NeedsAnalysisResult", ref child, true);
-            if (childCallResult[0].Code == 30)
+            if (childCallResult[0].Code == ResultCode.NewBO)
             {
                 ((Welririx.AssetManagement.AssetAnalysis.INeedsAnalysisResultBase)((Welririx.AssetManagement.AssetAnalysis.INeedsAnalysisResult)child)).NeedsAnalysisResultKey = _budgetAnalysisResultBaseData.NEEDSANALYSISRESULT;
             }
@@ -698,7 +698,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 }
                 else 
                 {
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                    result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                 }
                 break;
             case "ADDDTTM":
@@ -719,7 +719,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 }
                 else 
                 {
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                    result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                 }
                 break;
             case "BUDGETANALYSISKEY":
@@ -740,7 +740,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 }
                 else 
                 {
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                    result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                 }
                 break;
             case "BUDGETANALYSISRESULTKEY":
@@ -762,7 +762,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 }
                 else 
                 {
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                    result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                 }
                 break;
             case "FUNDEDAMOUNT":
@@ -783,7 +783,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 }
                 else 
                 {
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
+                    result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", System.Convert.ToString(value)));
                 }
                 break;
             case "FUNDINGYEAR":
@@ -804,7 +804,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 }
                 else 
                 {
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                    result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                 }
                 break;
             case "ISFUNDED":
@@ -825,7 +825,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 }
                 else 
                 {
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                    result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                 }
                 break;
             case "MODBY":
@@ -846,7 +846,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 }
                 else 
                 {
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                    result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                 }
                 break;
             case "MODDTTM":
@@ -867,7 +867,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 }
                 else 
                 {
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                    result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                 }
                 break;
             case "NEEDSANALYSISRESULT":
@@ -888,7 +888,7 @@ public abstract class BudgetAnalysisResultBase : Welririx.Core.Business.Componen
                 }
                 else 
                 {
-                    result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                    result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                 }
                 break;
             default:

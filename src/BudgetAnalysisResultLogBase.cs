@@ -64,7 +64,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
         }
 
         cr = GetChild("Welririx.AssetManagement.AssetAnalysis.BudgetAnalysis", "BudgetAnalysis", ref oComp, true);
-        if (cr[0].Code == 30)
+        if (cr[0].Code == ResultCode.NewBO)
         {
           // Not Found Child, which also means we need a new one
           ((IBudgetAnalysisBase)(IBudgetAnalysis)oComp).BudgetAnalysisKey = _budgetAnalysisResultLogBaseData.BUDGETANALYSISKEY;
@@ -302,7 +302,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
         }
 
         cr = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisResult", "NeedsAnalysisResult", ref oComp, true);
-        if (cr[0].Code == 30)
+        if (cr[0].Code == ResultCode.NewBO)
         {
           // Not Found Child, which also means we need a new one
           ((INeedsAnalysisResultBase)(INeedsAnalysisResult)oComp).NeedsAnalysisResultKey = _budgetAnalysisResultLogBaseData.NEEDSANALYSISRESULT;
@@ -830,7 +830,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            cr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            cr = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
           
@@ -858,7 +858,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            cr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            cr = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
           }
           break;
           
@@ -886,7 +886,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            cr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            cr = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
           
@@ -914,7 +914,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            cr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            cr = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
           
@@ -942,7 +942,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            cr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            cr = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
           
@@ -970,7 +970,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            cr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
+            cr = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Decimal", Convert.ToString(value)));
           }
           break;
           
@@ -998,7 +998,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            cr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            cr = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
           
@@ -1026,7 +1026,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            cr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            cr = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
           
@@ -1054,7 +1054,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            cr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            cr = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
           }
           break;
           
@@ -1082,7 +1082,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            cr = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            cr = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
           

@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else 
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.String", System.Convert.ToString(value)})); 
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.String", System.Convert.ToString(value)})); 
 					}
 
 					break;
@@ -440,7 +440,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else 
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.DateTime", System.Convert.ToString(value)})); 
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.DateTime", System.Convert.ToString(value)})); 
 					}
 
 					break;
@@ -472,7 +472,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else 
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.String", System.Convert.ToString(value)})); 
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.String", System.Convert.ToString(value)})); 
 					}
 
 					break;
@@ -501,7 +501,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else 
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.String", System.Convert.ToString(value)})); 
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.String", System.Convert.ToString(value)})); 
 					}
 
 					break;
@@ -530,7 +530,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else 
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.DateTime", System.Convert.ToString(value)})); 
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.DateTime", System.Convert.ToString(value)})); 
 					}
 
 					break;
@@ -559,7 +559,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else 
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.DateTime", System.Convert.ToString(value)})); 
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.DateTime", System.Convert.ToString(value)})); 
 					}
 
 					break;
@@ -588,7 +588,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else 
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.String", System.Convert.ToString(value)})); 
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.String", System.Convert.ToString(value)})); 
 					}
 
 					break;
@@ -617,7 +617,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else 
 					{
-						result = new Welririx.Core.Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.DateTime", System.Convert.ToString(value)})); 
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new String[3] {name, "System.DateTime", System.Convert.ToString(value)})); 
 					}
 
 					break;

@@ -176,7 +176,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                     }
                     else
                     {
-                        oRetVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", (string) name ,"System.String", (string) Convert.ToString(value)));
+                        oRetVal = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", (string) name ,"System.String", (string) Convert.ToString(value)));
                     }
                     break;
                  default:

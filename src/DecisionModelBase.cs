@@ -105,7 +105,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             {
                 IComponent oChild = null;
                 Result oResult = GetChild("Welririx.AssetManagement.AssetAnalysis.DecisionModelNodeCollection", "DecisionModelNodes", ref oChild);
-                if(oResult[0].Code == 30 ) // new object instantiated
+                if(oResult[0].Code == ResultCode.NewBO ) // new object instantiated
                 {
                     ((IDecisionModelNodeCollectionBase)((IDecisionModelNodeCollection)oChild)).DecisionModel = _decisionModelBaseData.DECISIONMODELKEY;
                 }
@@ -494,7 +494,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _decisionModelBaseData.SetNotNull("ADDBY");
                     }
                     else
-                        returnValue = new Result(28011L, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)), null);
+                        returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)), null);
                     break;
                 case "ADDDTTM":
 	                 if (CanAutoLoad(name)) { LoadByKey(); }
@@ -512,7 +512,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _decisionModelBaseData.SetNotNull("ADDDTTM");
                     }
                     else
-                        returnValue = new Result(28011L, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)), null);
+                        returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)), null);
                     break;
                 case "DECISIONMODELKEY":
                     if (value is int)
@@ -532,7 +532,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _decisionModelBaseData.SetNotNull("DECISIONMODELKEY");
                     }
                     else
-                        returnValue = new Result(28011L, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)), null);
+                        returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)), null);
                     break;
                 case "DESCRIPTION":
 	                 if (CanAutoLoad(name)) { LoadByKey(); }
@@ -550,7 +550,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _decisionModelBaseData.SetNotNull("DESCRIPTION");
                     }
                     else
-                        returnValue = new Result(28011L, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)), null);
+                        returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)), null);
                     break;
                 case "MODBY":
 	                 if (CanAutoLoad(name)) { LoadByKey(); }
@@ -568,7 +568,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _decisionModelBaseData.SetNotNull("MODBY");
                     }
                     else
-                        returnValue = new Result(28011L, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)), null);
+                        returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)), null);
                     break;
                 case "MODDTTM":
 	                 if (CanAutoLoad(name)) { LoadByKey(); }
@@ -586,7 +586,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _decisionModelBaseData.SetNotNull("MODDTTM");
                     }
                     else
-                        returnValue = new Result(28011L, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)), null);
+                        returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)), null);
                     break;
                 case "NAME":
 	                 if (CanAutoLoad(name)) { LoadByKey(); }
@@ -610,7 +610,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _decisionModelBaseData.SetNotNull("NAME");
                     }
                     else
-                        returnValue = new Result(28011L, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)), null);
+                        returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Exception, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)), null);
                     break;
                 default:
                     returnValue = base.SetDataValue(name, value);

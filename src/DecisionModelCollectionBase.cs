@@ -174,7 +174,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 						}
 					}
 					else
-						rReturn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						rReturn = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				default:
 					rReturn = base.SetDataValue(name, value);

@@ -76,7 +76,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         Result bo = this.GetChild("Welririx.AssetManagement.AssetAnalysis.ResultActivityCollection", "ResultActivities",ref result);
                         Result bp = bo[0];
             
-                        if (bp.Code == 30) // succeeded!
+                        if (bp.Code == ResultCode.NewBO) // succeeded!
                         {
                             ((IResultActivityCollectionBase)(result)).NodeKey = this.DecisionModelNodeKey;
                         }

@@ -199,7 +199,7 @@ public virtual IEventHandler DecisionFormula
         }
 
         result = GetChild("Welririx.Core.EventHandler","DecisionFormula", ref theChild, true);
-        if (result[0].Code == 30)
+        if (result[0].Code == ResultCode.NewBO)
         {
                 ((IEventHandlerBase)theChild).HandlerKey = _decisionModelNodeBaseData.DECISIONFORMULA;
         }
@@ -269,7 +269,7 @@ public virtual IDecisionModel DecisionModel
         }
 
         result = GetChild("Welririx.AssetManagement.AssetAnalysis.DecisionModel","DecisionModel", ref theChild, true);
-        if (result[0].Code == 30)
+        if (result[0].Code == ResultCode.NewBO)
         {
                 ((IDecisionModelBase)theChild).DecisionModelKey = _decisionModelNodeBaseData.DECISIONMODEL;
         }
@@ -423,7 +423,7 @@ public virtual INeedsAnalysisResultPathCollection NeedsAnalysisResultPath_DMNode
         IComponent theChild = null;
         Result result = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisResultPathCollection", "NeedsAnalysisResultPath_DMNode", ref theChild); 
 
-        if (result[0].Code == 30)
+        if (result[0].Code == ResultCode.NewBO)
         {
             (((INeedsAnalysisResultPathCollectionBase)theChild).DecisionNode) = _decisionModelNodeBaseData.DECISIONMODELNODEKEY;
         }
@@ -489,7 +489,7 @@ public virtual IResultActivityCollection NodeKey
         IComponent theChild = null;
         Result result = GetChild("Welririx.AssetManagement.AssetAnalysis.ResultActivityCollection", "NodeKey", ref theChild); 
 
-        if (result[0].Code == 30)
+        if (result[0].Code == ResultCode.NewBO)
         {
             (((IResultActivityCollectionBase)theChild).NodeKey) = _decisionModelNodeBaseData.DECISIONMODELNODEKEY;
         }
@@ -1224,7 +1224,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 }
@@ -1250,7 +1250,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 }
@@ -1276,7 +1276,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 }
@@ -1302,7 +1302,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 }
@@ -1329,7 +1329,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 }
@@ -1355,7 +1355,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 }
@@ -1381,7 +1381,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 }
@@ -1407,7 +1407,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 }
@@ -1433,7 +1433,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 }
@@ -1459,7 +1459,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 }
@@ -1487,7 +1487,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 }
@@ -1513,7 +1513,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 }
@@ -1539,7 +1539,7 @@ public virtual int ParentNode
 		                }
                     }
                     else
-                        result = new Result(28011, ResultSeverity.Error, 
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, 
                             LoadLocalString(  "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 }

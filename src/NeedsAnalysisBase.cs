@@ -428,7 +428,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             {
                 IComponent collection = null;
                 Result result = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisFeatCollection", "NeedsAnalysisFeature", ref collection);
-                if (result.Code == 30)
+                if (result.Code == ResultCode.NewBO)
                 {
                     ((INeedsAnalysisFeatCollectionBase)collection).NeedsAnalysis = _needsAnalysisBaseData.NEEDSANALYSISKEY;
                 }
@@ -445,7 +445,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             {
                 IComponent collection = null;
                 Result result = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisGroupCollection", "NeedsAnalysisGroup", ref collection);
-                if (result.Code == 30)
+                if (result.Code == ResultCode.NewBO)
                 {
                     ((INeedsAnalysisGroupCollectionBase)collection).NeedsAnalysis = _needsAnalysisBaseData.NEEDSANALYSISKEY;
                 }
@@ -572,7 +572,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 }
                 
                 result = GetChild("Welririx.AssetManagement.AssetAnalysis.DecisionModel", "PrimaryModel", ref primaryModel, true);
-                if (result.Code == 30)
+                if (result.Code == ResultCode.NewBO)
                 {
                     ((IDecisionModelBase)primaryModel).DecisionModelKey = _needsAnalysisBaseData.PRIMARYMODEL;
                 }
@@ -688,7 +688,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 }
                 
                 result = GetChild("Welririx.AssetManagement.AssetAnalysis.DecisionModel", "SecondaryModel", ref secondaryModel, true);
-                if (result.Code == 30)
+                if (result.Code == ResultCode.NewBO)
                 {
                     ((IDecisionModelBase)secondaryModel).DecisionModelKey = _needsAnalysisBaseData.SECONDARYMODEL;
                 }
@@ -744,7 +744,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             {
                 IComponent collection = null;
                 Result result = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisSegmentCollection", "Segments", ref collection);
-                if (result.Code == 30)
+                if (result.Code == ResultCode.NewBO)
                 {
                     ((INeedsAnalysisSegmentCollectionBase)collection).NeedsAnalysis = _needsAnalysisBaseData.NEEDSANALYSISKEY;
                 }
@@ -1335,7 +1335,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1366,7 +1366,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1397,7 +1397,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1428,7 +1428,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1459,7 +1459,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1490,7 +1490,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1521,7 +1521,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1552,7 +1552,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1583,7 +1583,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1614,7 +1614,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1645,7 +1645,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1676,7 +1676,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1706,7 +1706,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1737,7 +1737,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1768,7 +1768,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1799,7 +1799,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                     }
                     break;
@@ -1830,7 +1830,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            returnValue = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                     }
                     break;

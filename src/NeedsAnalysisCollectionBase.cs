@@ -325,7 +325,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						rReturn = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						rReturn = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -354,7 +354,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						rReturn = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						rReturn = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -383,7 +383,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						rReturn = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						rReturn = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}

@@ -169,7 +169,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 				ref oChildComponent,
 				true);
 
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewBO)
 				{
 					((INeedsAnalysisBase)oChildComponent).NeedsAnalysisKey = _needsAnalysisFeatBaseData.NEEDSANALYSIS;
 				}
@@ -609,7 +609,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            oResult = new Result(Result.SEVERITY_ERROR_MASK | 28011, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Result(Result.SEVERITY_ERROR_MASK | ResultIDs.FrameworkErrors.INVALID_VALUE, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     break;
                 case("ADDDTTM"):
@@ -635,7 +635,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            oResult = new Result(Result.SEVERITY_ERROR_MASK | 28011, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oResult = new Result(Result.SEVERITY_ERROR_MASK | ResultIDs.FrameworkErrors.INVALID_VALUE, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                     break;
                 case("FEATURECODE"):
@@ -661,7 +661,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            oResult = new Result(Result.SEVERITY_ERROR_MASK | 28011, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Result(Result.SEVERITY_ERROR_MASK | ResultIDs.FrameworkErrors.INVALID_VALUE, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     break;
                 case("FEATURETYPE"):
@@ -691,7 +691,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            oResult = new Result(Result.SEVERITY_ERROR_MASK | 28011, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Result(Result.SEVERITY_ERROR_MASK | ResultIDs.FrameworkErrors.INVALID_VALUE, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     break;
                 case("MODBY"):
@@ -717,7 +717,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            oResult = new Result(Result.SEVERITY_ERROR_MASK | 28011, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oResult = new Result(Result.SEVERITY_ERROR_MASK | ResultIDs.FrameworkErrors.INVALID_VALUE, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                     break;
                 case("MODDTTM"):
@@ -743,7 +743,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            oResult = new Result(Result.SEVERITY_ERROR_MASK | 28011, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oResult = new Result(Result.SEVERITY_ERROR_MASK | ResultIDs.FrameworkErrors.INVALID_VALUE, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                     break;
                 case("NEEDSANALYSIS"):
@@ -769,7 +769,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            oResult = new Result(Result.SEVERITY_ERROR_MASK | 28011, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                            oResult = new Result(Result.SEVERITY_ERROR_MASK | ResultIDs.FrameworkErrors.INVALID_VALUE, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         }
                     break;
                 case("NEEDSANALYSISFEATKEY"):
@@ -796,7 +796,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(Result.SEVERITY_ERROR_MASK | 28011, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(Result.SEVERITY_ERROR_MASK | ResultIDs.FrameworkErrors.INVALID_VALUE, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
                     break;
                 default:

@@ -242,7 +242,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 						}
 					}
 					else
-						r = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case @"NEEDSANALYSISFEATKEY":
 					if (value is int)
@@ -266,7 +266,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 						}
 					}
 					else
-						r = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				default:
 					r = base.SetDataValue(name, value);

@@ -595,7 +595,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result( 28011L, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        result = new Welririx.Core.Result( Welririx.Core.ResultIDs.FrameworkErrors.INVALID_VALUE, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -618,7 +618,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result( 28011L, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        result = new Welririx.Core.Result( Welririx.Core.ResultIDs.FrameworkErrors.INVALID_VALUE, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 case "ASSETGROUP":
@@ -641,7 +641,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result( 28011L, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        result = new Welririx.Core.Result( Welririx.Core.ResultIDs.FrameworkErrors.INVALID_VALUE, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -664,7 +664,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result( 28011L, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        result = new Welririx.Core.Result( Welririx.Core.ResultIDs.FrameworkErrors.INVALID_VALUE, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -687,7 +687,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result( 28011L, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        result = new Welririx.Core.Result( Welririx.Core.ResultIDs.FrameworkErrors.INVALID_VALUE, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 case "NEEDSANALYSISGROUPKEY":
@@ -714,7 +714,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result( 28011L, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        result = new Welririx.Core.Result( Welririx.Core.ResultIDs.FrameworkErrors.INVALID_VALUE, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 case "NEEDSANALYSISKEY":
@@ -737,7 +737,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result( 28011L, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        result = new Welririx.Core.Result( Welririx.Core.ResultIDs.FrameworkErrors.INVALID_VALUE, Welririx.Core.ResultSeverity.Warning,  LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -301,7 +301,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 	}
                 	else
                 	{
-                    	result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
+                    	result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
 					}
                     break;
                 case "NEEDSANALYSISGROUPKEY":
@@ -329,7 +329,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 	}
                 	else
                 	{
-                    	result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
+                    	result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
 					}
                     break;
 				case "NEEDSANALYSISKEY":
@@ -358,7 +358,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 	}
                 	else
                 	{
-                    	result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
+                    	result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
 					}
                     break;
                 default:

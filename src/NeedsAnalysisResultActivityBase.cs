@@ -1035,7 +1035,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDBY":
@@ -1066,7 +1066,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "ADDDTTM":
@@ -1097,7 +1097,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "BENEFIT":
@@ -1128,7 +1128,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "COST":
@@ -1159,7 +1159,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "COSTBENEFIT":
@@ -1190,7 +1190,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)}));
 					}
 					break;
 				case "MODBY":
@@ -1221,7 +1221,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "MODDTTM":
@@ -1252,7 +1252,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				case "NEEDSANALYSISRESULT":
@@ -1283,7 +1283,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "NEEDSANALYSISRESULTACTIVITYKEY":
@@ -1312,7 +1312,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				case "SELECTED":
@@ -1343,7 +1343,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				case "TARGETYEAR":
@@ -1374,7 +1374,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						result = new Welririx.Core.Result(28011L, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+						result = new Welririx.Core.Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Recoverable, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				default:

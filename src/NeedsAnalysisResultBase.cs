@@ -164,7 +164,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 				oResult = GetChild("Welririx.WorkManagement.ActivityDefinition", "Activity", ref oChild, true);
 
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewBO)
 				{
 					((Welririx.WorkManagement.IActivityDefinitionBase)oChild as Welririx.WorkManagement.IActivityDefinition).ActivityDefinitionKey = _needsAnalysisResultBaseData.ACTIVITYKEY;
 				}
@@ -450,7 +450,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 				oResult = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisSegment", "NeedsAnalysisSegment", ref oChild, true);
 
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewBO)
 				{
 					((INeedsAnalysisSegmentBase)oChild as Welririx.AssetManagement.AssetAnalysis.INeedsAnalysisSegment).NeedsAnalysisSegmentKey = _needsAnalysisResultBaseData.NEEDSANALYSISSEGMENTKEY;
 				}
@@ -550,7 +550,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 				oResult = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisResultActivityCollection", "ResultActivities", ref oChild);
 
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewBO)
 				{
 					(oChild as Welririx.AssetManagement.AssetAnalysis.INeedsAnalysisResultActivityCollection).NeedsAnalysisResult = _needsAnalysisResultBaseData.NEEDSANALYSISRESULTKEY;
 				}
@@ -568,7 +568,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 				oResult = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisResultPathCollection", "ResultDecisionPaths", ref oChild);
 
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewBO)
 				{
 					(oChild as Welririx.AssetManagement.AssetAnalysis.INeedsAnalysisResultPathCollection).NeedsAnalysisResult = _needsAnalysisResultBaseData.NEEDSANALYSISRESULTKEY;
 				}
@@ -586,7 +586,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 
 				oResult = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisResultIndexCollection", "ResultIndexes", ref oChild);
 
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewBO)
 				{
 					(oChild as Welririx.AssetManagement.AssetAnalysis.INeedsAnalysisResultIndexCollection).NeedsAnalysisResult = _needsAnalysisResultBaseData.NEEDSANALYSISRESULTKEY;
 				}
@@ -1119,7 +1119,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "ADDBY":
@@ -1148,7 +1148,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -1177,7 +1177,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "BENEFIT":
@@ -1206,7 +1206,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "COST":
@@ -1235,7 +1235,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "COSTBENEFIT":
@@ -1264,7 +1264,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				case "FAILED":
@@ -1293,7 +1293,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 
@@ -1323,7 +1323,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -1352,7 +1352,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "NEEDSANALYSISRESULTKEY":
@@ -1380,7 +1380,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "NEEDSANALYSISSEGMENTKEY":
@@ -1409,7 +1409,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "REASON":
@@ -1438,7 +1438,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "TARGETYEAR":
@@ -1467,7 +1467,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default:

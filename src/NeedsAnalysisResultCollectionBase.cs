@@ -297,7 +297,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						rtResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+						rtResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
 				case "NEEDSANALYSISRESULTKEY":
@@ -323,7 +323,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						rtResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+						rtResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
 				case "NEEDSANALYSISSEGMENTKEY":
@@ -350,7 +350,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						rtResult = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
+						rtResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value)));
 					}
 					break;
 

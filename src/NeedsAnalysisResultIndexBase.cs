@@ -129,7 +129,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                     _needsAnalysisResultIndexBaseData.SetNotNull("INSPNDXKEY");
                 }
                 res = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref obj, true);
-                if (res[0].Code == 30)
+                if (res[0].Code == ResultCode.NewBO)
                     ((IAssetInspectionIndex)obj).InspectionIndexKey = _needsAnalysisResultIndexBaseData.INSPNDXKEY;
                 else if (obj != null)
                 {
@@ -255,7 +255,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                     _needsAnalysisResultIndexBaseData.SetNotNull("NEEDSANALYSISRESULT");
                 }
                 res = GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisResult", "NeedsAnalysisResult", ref obj, true);
-                if (res[0].Code == 30)
+                if (res[0].Code == ResultCode.NewBO)
                     ((INeedsAnalysisResult)obj).NeedsAnalysisResultKey = _needsAnalysisResultIndexBaseData.NEEDSANALYSISRESULT;
                 else if (obj != null)
                 {
@@ -783,7 +783,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _needsAnalysisResultIndexBaseData.SetNotNull("ADDBY");
 					}
 					else
-						res = new Result(28011, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						res = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     break;
                 case "ADDDTTM": //  System.DateTime = 
                 if (CanAutoLoad(name))
@@ -802,7 +802,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _needsAnalysisResultIndexBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						res = new Result(28011, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						res = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     break;
                 case "INPUTDATE": //  System.DateTime = 
                 if (CanAutoLoad(name))
@@ -821,7 +821,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _needsAnalysisResultIndexBaseData.SetNotNull("INPUTDATE");
 					}
 					else
-						res = new Result(28011, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						res = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     break;
                 case "INPUTVALUE": //  System.Double = 
                 if (CanAutoLoad(name))
@@ -840,7 +840,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _needsAnalysisResultIndexBaseData.SetNotNull("INPUTVALUE");
 					}
 					else
-						res = new Result(28011, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+						res = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
                     break;
                 case "INSPNDXKEY": //  System.Int32 = 
                 if (CanAutoLoad(name))
@@ -859,7 +859,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _needsAnalysisResultIndexBaseData.SetNotNull("INSPNDXKEY");
 					}
 					else
-						res = new Result(28011, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						res = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     break;
                 case "MODBY": //  System.String = 
                 if (CanAutoLoad(name))
@@ -878,7 +878,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _needsAnalysisResultIndexBaseData.SetNotNull("MODBY");
 					}
 					else
-						res = new Result(28011, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						res = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     break;
                 case "MODDTTM": //  System.DateTime = 
                 if (CanAutoLoad(name))
@@ -897,7 +897,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _needsAnalysisResultIndexBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						res = new Result(28011, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						res = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     break;
                 case "NEEDSANALYSISRESULT": //  System.Int32 = 
                 if (CanAutoLoad(name))
@@ -916,7 +916,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _needsAnalysisResultIndexBaseData.SetNotNull("NEEDSANALYSISRESULT");
 					}
 					else
-						res = new Result(28011, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						res = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     break;
                 case "NEEDSANALYSISRESULTINDEXKEY": //  System.Int32 = 
                     if (value is System.Int32)
@@ -936,7 +936,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _needsAnalysisResultIndexBaseData.SetNotNull("NEEDSANALYSISRESULTINDEXKEY");
 					}
 					else
-						res = new Result(28011, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						res = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     break;
                 case "OUTPUTDATE": //  System.DateTime = 
                 if (CanAutoLoad(name))
@@ -955,7 +955,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _needsAnalysisResultIndexBaseData.SetNotNull("OUTPUTDATE");
 					}
 					else
-						res = new Result(28011, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						res = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     break;
                 case "OUTPUTVALUE": //  System.Double = 
                 if (CanAutoLoad(name))
@@ -974,7 +974,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                             _needsAnalysisResultIndexBaseData.SetNotNull("OUTPUTVALUE");
 					}
 					else
-						res = new Result(28011, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
+						res = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.ExpectedError, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value) }));
                     break;
                 default:
                     res = base.SetDataValue(name,value);

@@ -253,7 +253,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result( 28011, ResultSeverity.Unknown, LoadLocalString("Component_ErrorInvalidValue", 
+						oResult = new Result( ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Unknown, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value) ) );
 					}
 					break;
@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result( 28011, ResultSeverity.Unknown, LoadLocalString("Component_ErrorInvalidValue", 
+						oResult = new Result( ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Unknown, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value) ) );
 					}
 					break;
@@ -311,7 +311,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result( 28011, ResultSeverity.Unknown, LoadLocalString("Component_ErrorInvalidValue", 
+						oResult = new Result( ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Unknown, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value) ) );
 					}
 					break;

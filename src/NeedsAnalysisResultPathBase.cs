@@ -104,7 +104,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					this._needsAnalysisResultPathBaseData.SetNotNull("DECISIONNODE");
 				}
 				result = this.GetChild("Welririx.AssetManagement.AssetAnalysis.DecisionModelNode", @"DecisionNode", ref obj, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewBO)
 					((IDecisionModelNodeBase)obj).DecisionModelNodeKey = this._needsAnalysisResultPathBaseData.DECISIONNODE;
 				else if (obj != null)
 				{
@@ -151,7 +151,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					this._needsAnalysisResultPathBaseData.SetNotNull("NEEDSANALYSISRESULT");
 				}
 				result = this.GetChild("Welririx.AssetManagement.AssetAnalysis.NeedsAnalysisResult", @"NeedsAnalysisResult", ref obj, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewBO)
 					((INeedsAnalysisResultBase)obj).NeedsAnalysisResultKey = this._needsAnalysisResultPathBaseData.NEEDSANALYSISRESULT;
 				else if (obj != null)
 				{
@@ -614,7 +614,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 							this._needsAnalysisResultPathBaseData.SetNotNull("ADDBY");
 					}
 					else 
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.String", System.Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.String", System.Convert.ToString(value)}));
 					break;
 				case "ADDDTTM": 
 					if (this.CanAutoLoad(name)) this.LoadByKey();
@@ -632,7 +632,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 							this._needsAnalysisResultPathBaseData.SetNotNull("ADDDTTM");
 					}
 					else 
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "DECISIONNODE": 
 					if (this.CanAutoLoad(name)) this.LoadByKey();
@@ -650,7 +650,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 							this._needsAnalysisResultPathBaseData.SetNotNull("DECISIONNODE");
 					}
 					else 
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.Int32", System.Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.Int32", System.Convert.ToString(value)}));
 					break;
 				case "MODBY": 
 					if (this.CanAutoLoad(name)) this.LoadByKey();
@@ -668,7 +668,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 							this._needsAnalysisResultPathBaseData.SetNotNull("MODBY");
 					}
 					else 
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.String", System.Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.String", System.Convert.ToString(value)}));
 					break;
 				case "MODDTTM": 
 					if (this.CanAutoLoad(name)) this.LoadByKey();
@@ -686,7 +686,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 							this._needsAnalysisResultPathBaseData.SetNotNull("MODDTTM");
 					}
 					else 
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "NEEDSANALYSISRESULT": 
 					if (this.CanAutoLoad(name)) this.LoadByKey();
@@ -704,7 +704,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 							this._needsAnalysisResultPathBaseData.SetNotNull("NEEDSANALYSISRESULT");
 					}
 					else 
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.Int32", System.Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.Int32", System.Convert.ToString(value)}));
 					break;
 				case "NEEDSANALYSISRESULTPATHKEY": 
 					if (value is int) 
@@ -724,7 +724,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 							this._needsAnalysisResultPathBaseData.SetNotNull("NEEDSANALYSISRESULTPATHKEY");
 					}
 					else 
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.Int32", System.Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.Int32", System.Convert.ToString(value)}));
 					break;
 				case "NODEORDER": 
 					if (this.CanAutoLoad(name)) this.LoadByKey();
@@ -742,7 +742,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 							this._needsAnalysisResultPathBaseData.SetNotNull("NODEORDER");
 					}
 					else 
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.Int32", System.Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.Int32", System.Convert.ToString(value)}));
 					break;
 				case "TESTRESULT": 
 					if (this.CanAutoLoad(name)) this.LoadByKey();
@@ -760,7 +760,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 							this._needsAnalysisResultPathBaseData.SetNotNull("TESTRESULT");
 					}
 					else 
-						result = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.String", System.Convert.ToString(value)}));
+						result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, @"System.String", System.Convert.ToString(value)}));
 					break;
 				default: result = base.SetDataValue(name, value); break;
 			}

@@ -1223,7 +1223,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1255,7 +1255,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1287,7 +1287,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1319,7 +1319,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1351,7 +1351,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1383,7 +1383,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1415,7 +1415,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1447,7 +1447,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1479,7 +1479,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1511,7 +1511,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1543,7 +1543,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1574,7 +1574,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 
@@ -1606,7 +1606,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
             }
           }
           else
-            result = new Result(28011, 
+            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, 
                                 ResultSeverity.Error, 
                                 LoadLocalString("Component_ErrorInvalidValue", 
                                                 new string[]{name, 

@@ -932,7 +932,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
         case "ADDDTTM":
@@ -952,7 +952,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
           }
           break;
         case "CURVEGROUP":
@@ -972,7 +972,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
         case "CURVETYPE":
@@ -992,7 +992,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
         case "DESCRIPTION":
@@ -1012,7 +1012,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
         case "MAXXVALUE":
@@ -1032,7 +1032,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
           }
           break;
         case "MAXYVALUE":
@@ -1052,7 +1052,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
           }
           break;
         case "MINXVALUE":
@@ -1072,7 +1072,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
           }
           break;
         case "MINYVALUE":
@@ -1092,7 +1092,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
           }
           break;
         case "MODBY":
@@ -1112,7 +1112,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
         case "MODDTTM":
@@ -1132,7 +1132,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
           }
           break;
         case "NAME":
@@ -1155,7 +1155,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
         case "PREDICTIVECURVEKEY":
@@ -1177,7 +1177,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
           }
           else
           {
-            r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            r = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         default:

@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                         }
                         break;
                     }
@@ -334,7 +334,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                         }
                         break;
                     }
@@ -366,7 +366,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         }
                         else
                         {
-                            result = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                            result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                         }
                         break;
                     }

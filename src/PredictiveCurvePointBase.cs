@@ -200,7 +200,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					ref oRef,
 					true);
 
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewBO)
 				{
 					((IPredictiveCurveBase)oRef).PredictiveCurveKey = this._predictiveCurvePointBaseData.PREDICTIVECURVE;
 				}
@@ -842,7 +842,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -874,7 +874,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -906,7 +906,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -938,7 +938,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -977,7 +977,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1010,7 +1010,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1047,7 +1047,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1080,7 +1080,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+						oResult = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.SystemInternalError, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					}
 					break;
 				}

@@ -210,7 +210,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
 					}
 					else
 					{
-						returnValue = new Result((long)28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
 					}
 
@@ -241,7 +241,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
 					}
 					else
 					{
-						returnValue = new Result((long)28011, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						returnValue = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 
 					}
 

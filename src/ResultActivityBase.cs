@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                     this._resultActivityBaseData.SetNotNull("ACTIVITYKEY");
                 }
                 result = GetChild("Welririx.WorkManagement.ActivityDefinition", "ActivityKey", ref child, true);
-                if (result[0].Code == 30) { 
+                if (result[0].Code == ResultCode.NewBO) { 
                     ((IActivityDefinitionBase)child).ActivityDefinitionKey = this._resultActivityBaseData.ACTIVITYKEY; 
                 } else {
                     if (child != null) {
@@ -205,7 +205,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                     this._resultActivityBaseData.SetNotNull("BENEFITFORMULA");
                 }
                 result = GetChild("Welririx.Core.EventHandler", "BenefitFormula", ref child, true);
-                if (result[0].Code == 30) { 
+                if (result[0].Code == ResultCode.NewBO) { 
                     ((IEventHandlerBase)child).HandlerKey = this._resultActivityBaseData.BENEFITFORMULA; 
                 } else {
                     if (child != null) {
@@ -250,7 +250,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                     this._resultActivityBaseData.SetNotNull("COSTFORMULA");
                 }
                 result = GetChild("Welririx.Core.EventHandler", "CostFormula", ref child, true);
-                if (result[0].Code == 30) { 
+                if (result[0].Code == ResultCode.NewBO) { 
                     ((IEventHandlerBase)child).HandlerKey = this._resultActivityBaseData.COSTFORMULA; 
                 } else {
                     if (child != null) {
@@ -295,7 +295,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                     this._resultActivityBaseData.SetNotNull("NODEKEY");
                 }
                 result = GetChild("Welririx.AssetManagement.AssetAnalysis.DecisionModelNode", "NodeKey", ref child, true);
-                if (result[0].Code == 30) { 
+                if (result[0].Code == ResultCode.NewBO) { 
                     ((IDecisionModelNodeBase)child).DecisionModelNodeKey = this._resultActivityBaseData.NODEKEY; 
                 } else {
                     if (child != null) {
@@ -371,7 +371,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                     this._resultActivityBaseData.SetNotNull("TARGETYEARFORMULA");
                 }
                 result = GetChild("Welririx.Core.EventHandler", "TargetYearFormula", ref child, true);
-                if (result[0].Code == 30) { 
+                if (result[0].Code == ResultCode.NewBO) { 
                     ((IEventHandlerBase)child).HandlerKey = this._resultActivityBaseData.TARGETYEARFORMULA; 
                 } else {
                     if (child != null) {
@@ -865,7 +865,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                             this._resultActivityBaseData.SetNotNull("ACTIVITYKEY");
                         }
                     } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -883,7 +883,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                             this._resultActivityBaseData.SetNotNull("ADDBY");
                         }
                     } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -901,7 +901,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                             this._resultActivityBaseData.SetNotNull("ADDDTTM");
                         }
                     } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -919,7 +919,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                             this._resultActivityBaseData.SetNotNull("BENEFITFORMULA");
                         }
                     } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -937,7 +937,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                             this._resultActivityBaseData.SetNotNull("COSTFORMULA");
                         }
                     } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -955,7 +955,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                             this._resultActivityBaseData.SetNotNull("MODBY");
                         }
                     } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -973,7 +973,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                             this._resultActivityBaseData.SetNotNull("MODDTTM");
                         }
                     } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -991,7 +991,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                             this._resultActivityBaseData.SetNotNull("NODEKEY");
                         }
                     } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 }
@@ -1010,7 +1010,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                             this._resultActivityBaseData.SetNotNull("RESULTACTIVITYKEY");
                         }
                     } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "TARGETYEARFORMULA": {
@@ -1027,7 +1027,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                             this._resultActivityBaseData.SetNotNull("TARGETYEARFORMULA");
                         }
                     } else {
-                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 }

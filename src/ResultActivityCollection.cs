@@ -455,7 +455,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                }
                else
                {
-                  oResult = new Result ( 28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
+                  oResult = new Result ( ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
                }
                break;
             }
@@ -484,7 +484,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                }
                else
                {
-                  oResult = new Result ( 28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
+                  oResult = new Result ( ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
                }
                break;
             }
@@ -513,7 +513,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                }
                else
                {
-                  oResult = new Result ( 28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
+                  oResult = new Result ( ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
                }
                break;
             }
@@ -542,7 +542,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                }
                else
                {
-                  oResult = new Result ( 28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
+                  oResult = new Result ( ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
                }
                break;
             }
@@ -570,7 +570,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                }
                else
                {
-                  oResult = new Result ( 28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
+                  oResult = new Result ( ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
                }
                break;
             }
@@ -599,7 +599,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                }
                else
                {
-                  oResult = new Result ( 28011, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
+                  oResult = new Result ( ResultIDs.FrameworkErrors.INVALID_VALUE, ResultSeverity.Error, base.LoadLocalString( "Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString( value ) ) );
                }
                break;
             }
