@@ -46,10 +46,10 @@ public class DecisionModelNodeCollectionBase : ComponentCollection, IDecisionMod
 			if (base.CanAutoLoad("DECISIONFORMULA")) {
 				base.LoadByKey();
 			}
-			bool flag = false;
+			bool raisePropertyChangedEvent = false;
 			if (this._decisionModelNodeBaseData.DECISIONFORMULA != value) {
 				this._decisionModelNodeBaseData.SetDirty("DECISIONFORMULA");
-				flag = true;
+				raisePropertyChangedEvent = true;
 			}
 			if (Component.IsEmptyValue(value)) {
 				this._decisionModelNodeBaseData.SetNull("DECISIONFORMULA");
@@ -59,7 +59,7 @@ public class DecisionModelNodeCollectionBase : ComponentCollection, IDecisionMod
 				this._decisionModelNodeBaseData.SetNotNull("DECISIONFORMULA");
 				this._decisionModelNodeBaseData.DECISIONFORMULA = value;
 			}
-			if (flag) {
+			if (raisePropertyChangedEvent) {
 				base.InternalOnPropertyChanged("DECISIONFORMULA", this._decisionModelNodeBaseData.DECISIONFORMULA);
 			}
 		}
@@ -76,10 +76,10 @@ public class DecisionModelNodeCollectionBase : ComponentCollection, IDecisionMod
 			if (base.CanAutoLoad("DECISIONMODEL")) {
 				base.LoadByKey();
 			}
-			bool flag = false;
+			bool raisePropertyChangedEvent = false;
 			if (this._decisionModelNodeBaseData.DECISIONMODEL != value) {
 				this._decisionModelNodeBaseData.SetDirty("DECISIONMODEL");
-				flag = true;
+				raisePropertyChangedEvent = true;
 			}
 			if (Component.IsEmptyValue(value)) {
 				this._decisionModelNodeBaseData.SetNull("DECISIONMODEL");
@@ -89,7 +89,7 @@ public class DecisionModelNodeCollectionBase : ComponentCollection, IDecisionMod
 				this._decisionModelNodeBaseData.SetNotNull("DECISIONMODEL");
 				this._decisionModelNodeBaseData.DECISIONMODEL = value;
 			}
-			if (flag) {
+			if (raisePropertyChangedEvent) {
 				base.InternalOnPropertyChanged("DECISIONMODEL", this._decisionModelNodeBaseData.DECISIONMODEL);
 			}
 		}
@@ -100,14 +100,14 @@ public class DecisionModelNodeCollectionBase : ComponentCollection, IDecisionMod
 			return this._decisionModelNodeBaseData.DECISIONMODELNODEKEY;
 		}
 		set {
-			bool flag = false;
-			bool flag2 = false;
+			bool notifyParent = false;
+			bool raisePropertyChangedEvent = false;
 			if (this._decisionModelNodeBaseData.DECISIONMODELNODEKEY != value) {
 				this._decisionModelNodeBaseData.SetDirty("DECISIONMODELNODEKEY");
-				flag2 = true;
+				raisePropertyChangedEvent = true;
 				base.IsValid = false;
 				base.IsLoaded = false;
-				flag = true;
+				notifyParent = true;
 			}
 			if (Component.IsEmptyValue(value)) {
 				this._decisionModelNodeBaseData.SetNull("DECISIONMODELNODEKEY");
@@ -117,10 +117,10 @@ public class DecisionModelNodeCollectionBase : ComponentCollection, IDecisionMod
 				this._decisionModelNodeBaseData.SetNotNull("DECISIONMODELNODEKEY");
 				this._decisionModelNodeBaseData.DECISIONMODELNODEKEY = value;
 			}
-			if (flag) {
+			if (notifyParent) {
 				base.NotifyParent();
 			}
-			if (flag2) {
+			if (raisePropertyChangedEvent) {
 				base.InternalOnPropertyChanged("DECISIONMODELNODEKEY", this._decisionModelNodeBaseData.DECISIONMODELNODEKEY);
 			}
 		}
@@ -141,29 +141,28 @@ public class DecisionModelNodeCollectionBase : ComponentCollection, IDecisionMod
 
 	// Methods
 	public override object GetDataValue(string name) {
-		object obj2 = null;
-		string str = name.ToUpper();
-		switch (str) {
+		object value = null;
+		switch (name.ToUpper()) {
 			case "DECISIONFORMULA":
 				if (base.CanAutoLoad(name)) {
 					base.LoadByKey();
 				}
-				obj2 = this._decisionModelNodeBaseData.DECISIONFORMULA;
+				value = this._decisionModelNodeBaseData.DECISIONFORMULA;
 				break;
 			case "DECISIONMODEL":
 				if (base.CanAutoLoad(name)) {
 					base.LoadByKey();
 				}
-				obj2 = this._decisionModelNodeBaseData.DECISIONMODEL;
+				value = this._decisionModelNodeBaseData.DECISIONMODEL;
 				break;
 			case "DECISIONMODELNODEKEY":
-				obj2 = this._decisionModelNodeBaseData.DECISIONMODELNODEKEY;
+				value = this._decisionModelNodeBaseData.DECISIONMODELNODEKEY;
 				break;
 			default:
-				obj2 = base.GetDataValue(name);
+				value = base.GetDataValue(name);
 				break;
 		}
-		return obj2;
+		return value;
 	}
 
 	public static Result GetSchemaTable(out SchemaTable oTable) {
@@ -177,8 +176,7 @@ public class DecisionModelNodeCollectionBase : ComponentCollection, IDecisionMod
 
 	public override Result SetDataValue(string name, object value) {
 		Result result = Result.Success;
-		string key = name.ToUpper();
-		switch (key) {
+		switch (name.ToUpper()) {
 			case "DECISIONFORMULA":
 				if (base.CanAutoLoad(name)) {
 					base.LoadByKey();
