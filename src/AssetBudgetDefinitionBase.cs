@@ -430,133 +430,133 @@ namespace Welririx.AssetManagement.AssetAnalysis
 						oTable.TableType = TableType.Master;
 
 // Column ADDBY
-						SchemaColumn column355_0 = new SchemaColumn();
-						column355_0.Name = "ADDBY"; 
-						column355_0.CommonID = "AddedBy"; // MINOR (Business,Data,Datawindow) // 
-						column355_0.DataType = "V"; 
-						column355_0.ParentObject = oTable; 
-						column355_0.Length = 30; 
-						column355_0.UseSearchOrder = 0; 
-						column355_0.ShowSearchOrder = 0;
-						column355_0.DefaultValue = "";
-						column355_0.HasCheckConstraint = false;
-						oTable.Columns.Add("ADDBY", column355_0);
+						SchemaColumn oSchemaColumn_ADDBY = new SchemaColumn();
+						oSchemaColumn_ADDBY.Name = "ADDBY"; 
+						oSchemaColumn_ADDBY.CommonID = "AddedBy"; // MINOR (Business,Data,Datawindow) // 
+						oSchemaColumn_ADDBY.DataType = "V"; 
+						oSchemaColumn_ADDBY.ParentObject = oTable; 
+						oSchemaColumn_ADDBY.Length = 30; 
+						oSchemaColumn_ADDBY.UseSearchOrder = 0; 
+						oSchemaColumn_ADDBY.ShowSearchOrder = 0;
+						oSchemaColumn_ADDBY.DefaultValue = "";
+						oSchemaColumn_ADDBY.HasCheckConstraint = false;
+						oTable.Columns.Add("ADDBY", oSchemaColumn_ADDBY);
 					
 
 // Column ADDDTTM
-						SchemaColumn column356_1 = new SchemaColumn();
-						column356_1.Name = "ADDDTTM"; 
-						column356_1.CommonID = "AddedDateTime"; // MINOR (Business,Data,Datawindow) // 
-						column356_1.DataType = "T"; 
-						column356_1.ParentObject = oTable; 
-						column356_1.Length = 0; 
-						column356_1.UseSearchOrder = 0; 
-						column356_1.ShowSearchOrder = 0;
-						column356_1.DefaultValue = "GETDATE()";
-						column356_1.HasCheckConstraint = false;
-						oTable.Columns.Add("ADDDTTM", column356_1);
+						SchemaColumn oSchemaColumn_ADDDTTM = new SchemaColumn();
+						oSchemaColumn_ADDDTTM.Name = "ADDDTTM"; 
+						oSchemaColumn_ADDDTTM.CommonID = "AddedDateTime"; // MINOR (Business,Data,Datawindow) // 
+						oSchemaColumn_ADDDTTM.DataType = "T"; 
+						oSchemaColumn_ADDDTTM.ParentObject = oTable; 
+						oSchemaColumn_ADDDTTM.Length = 0; 
+						oSchemaColumn_ADDDTTM.UseSearchOrder = 0; 
+						oSchemaColumn_ADDDTTM.ShowSearchOrder = 0;
+						oSchemaColumn_ADDDTTM.DefaultValue = "GETDATE()";
+						oSchemaColumn_ADDDTTM.HasCheckConstraint = false;
+						oTable.Columns.Add("ADDDTTM", oSchemaColumn_ADDDTTM);
 					
 
 // Column ASSETBUDGETDEFNKEY
-						SchemaColumn column357_2 = new SchemaColumn();
-						column357_2.Name = "ASSETBUDGETDEFNKEY"; 
-						column357_2.CommonID = "AssetBudgetDefinitionKey"; // MINOR (Business,Data,Datawindow) // 
-						column357_2.DataType = "I"; 
-						column357_2.ParentObject = oTable; 
-						column357_2.Length = 0; 
-						column357_2.UseSearchOrder = 0; 
-						column357_2.ShowSearchOrder = 0;
-						column357_2.DefaultValue = "";
-						column357_2.HasCheckConstraint = false;
-						column357_2.Key="PRIMARY"; 						column357_2.RefTable = "ZEQ_ASSETBUDGETDEFN";
+						SchemaColumn oSchemaColumn_ASSETBUDGETDEFNKEY = new SchemaColumn();
+						oSchemaColumn_ASSETBUDGETDEFNKEY.Name = "ASSETBUDGETDEFNKEY"; 
+						oSchemaColumn_ASSETBUDGETDEFNKEY.CommonID = "AssetBudgetDefinitionKey"; // MINOR (Business,Data,Datawindow) // 
+						oSchemaColumn_ASSETBUDGETDEFNKEY.DataType = "I"; 
+						oSchemaColumn_ASSETBUDGETDEFNKEY.ParentObject = oTable; 
+						oSchemaColumn_ASSETBUDGETDEFNKEY.Length = 0; 
+						oSchemaColumn_ASSETBUDGETDEFNKEY.UseSearchOrder = 0; 
+						oSchemaColumn_ASSETBUDGETDEFNKEY.ShowSearchOrder = 0;
+						oSchemaColumn_ASSETBUDGETDEFNKEY.DefaultValue = "";
+						oSchemaColumn_ASSETBUDGETDEFNKEY.HasCheckConstraint = false;
+						oSchemaColumn_ASSETBUDGETDEFNKEY.Key="PRIMARY"; 						oSchemaColumn_ASSETBUDGETDEFNKEY.RefTable = "ZEQ_ASSETBUDGETDEFN";
 						oTable.PrimaryKeyColl.Add("ASSETBUDGETDEFNKEY");
-						oTable.Columns.Add("ASSETBUDGETDEFNKEY", column357_2);
+						oTable.Columns.Add("ASSETBUDGETDEFNKEY", oSchemaColumn_ASSETBUDGETDEFNKEY);
 					
 
 // Column BUDGETPERIOD
-						SchemaColumn column358_3 = new SchemaColumn();
-						column358_3.Name = "BUDGETPERIOD"; 
-						column358_3.CommonID = "BudgetPeriod"; // MINOR (Business,Data,Datawindow) // 
-						column358_3.DataType = "I"; 
-						column358_3.ParentObject = oTable; 
-						column358_3.Length = 0; 
-						column358_3.UseSearchOrder = 0; 
-						column358_3.ShowSearchOrder = 3;
-						column358_3.DefaultValue = "";
-						column358_3.HasCheckConstraint = false;
-						oTable.Columns.Add("BUDGETPERIOD", column358_3);
+						SchemaColumn oSchemaColumn_BUDGETPERIOD = new SchemaColumn();
+						oSchemaColumn_BUDGETPERIOD.Name = "BUDGETPERIOD"; 
+						oSchemaColumn_BUDGETPERIOD.CommonID = "BudgetPeriod"; // MINOR (Business,Data,Datawindow) // 
+						oSchemaColumn_BUDGETPERIOD.DataType = "I"; 
+						oSchemaColumn_BUDGETPERIOD.ParentObject = oTable; 
+						oSchemaColumn_BUDGETPERIOD.Length = 0; 
+						oSchemaColumn_BUDGETPERIOD.UseSearchOrder = 0; 
+						oSchemaColumn_BUDGETPERIOD.ShowSearchOrder = 3;
+						oSchemaColumn_BUDGETPERIOD.DefaultValue = "";
+						oSchemaColumn_BUDGETPERIOD.HasCheckConstraint = false;
+						oTable.Columns.Add("BUDGETPERIOD", oSchemaColumn_BUDGETPERIOD);
 					
 
 // Column DESCRIPTION
-						SchemaColumn column359_4 = new SchemaColumn();
-						column359_4.Name = "DESCRIPTION"; 
-						column359_4.CommonID = "Description"; // MINOR (Business,Data,Datawindow) // 
-						column359_4.DataType = "V"; 
-						column359_4.ParentObject = oTable; 
-						column359_4.Length = 2000; 
-						column359_4.UseSearchOrder = 2; 
-						column359_4.ShowSearchOrder = 2;
-						column359_4.DefaultValue = "";
-						column359_4.HasCheckConstraint = false;
-						oTable.Columns.Add("DESCRIPTION", column359_4);
+						SchemaColumn oSchemaColumn_DESCRIPTION = new SchemaColumn();
+						oSchemaColumn_DESCRIPTION.Name = "DESCRIPTION"; 
+						oSchemaColumn_DESCRIPTION.CommonID = "Description"; // MINOR (Business,Data,Datawindow) // 
+						oSchemaColumn_DESCRIPTION.DataType = "V"; 
+						oSchemaColumn_DESCRIPTION.ParentObject = oTable; 
+						oSchemaColumn_DESCRIPTION.Length = 2000; 
+						oSchemaColumn_DESCRIPTION.UseSearchOrder = 2; 
+						oSchemaColumn_DESCRIPTION.ShowSearchOrder = 2;
+						oSchemaColumn_DESCRIPTION.DefaultValue = "";
+						oSchemaColumn_DESCRIPTION.HasCheckConstraint = false;
+						oTable.Columns.Add("DESCRIPTION", oSchemaColumn_DESCRIPTION);
 					
 
 // Column MODBY
-						SchemaColumn column360_5 = new SchemaColumn();
-						column360_5.Name = "MODBY"; 
-						column360_5.CommonID = "LastModifiedBy"; // MINOR (Business,Data,Datawindow) // 
-						column360_5.DataType = "V"; 
-						column360_5.ParentObject = oTable; 
-						column360_5.Length = 30; 
-						column360_5.UseSearchOrder = 0; 
-						column360_5.ShowSearchOrder = 0;
-						column360_5.DefaultValue = "";
-						column360_5.HasCheckConstraint = false;
-						oTable.Columns.Add("MODBY", column360_5);
+						SchemaColumn oSchemaColumn_MODBY = new SchemaColumn();
+						oSchemaColumn_MODBY.Name = "MODBY"; 
+						oSchemaColumn_MODBY.CommonID = "LastModifiedBy"; // MINOR (Business,Data,Datawindow) // 
+						oSchemaColumn_MODBY.DataType = "V"; 
+						oSchemaColumn_MODBY.ParentObject = oTable; 
+						oSchemaColumn_MODBY.Length = 30; 
+						oSchemaColumn_MODBY.UseSearchOrder = 0; 
+						oSchemaColumn_MODBY.ShowSearchOrder = 0;
+						oSchemaColumn_MODBY.DefaultValue = "";
+						oSchemaColumn_MODBY.HasCheckConstraint = false;
+						oTable.Columns.Add("MODBY", oSchemaColumn_MODBY);
 					
 
 // Column MODDTTM
-						SchemaColumn column361_6 = new SchemaColumn();
-						column361_6.Name = "MODDTTM"; 
-						column361_6.CommonID = "LastModifiedDateTime"; // MINOR (Business,Data,Datawindow) // 
-						column361_6.DataType = "T"; 
-						column361_6.ParentObject = oTable; 
-						column361_6.Length = 0; 
-						column361_6.UseSearchOrder = 0; 
-						column361_6.ShowSearchOrder = 0;
-						column361_6.DefaultValue = "";
-						column361_6.HasCheckConstraint = false;
-						oTable.Columns.Add("MODDTTM", column361_6);
+						SchemaColumn oSchemaColumn_MODDTTM = new SchemaColumn();
+						oSchemaColumn_MODDTTM.Name = "MODDTTM"; 
+						oSchemaColumn_MODDTTM.CommonID = "LastModifiedDateTime"; // MINOR (Business,Data,Datawindow) // 
+						oSchemaColumn_MODDTTM.DataType = "T"; 
+						oSchemaColumn_MODDTTM.ParentObject = oTable; 
+						oSchemaColumn_MODDTTM.Length = 0; 
+						oSchemaColumn_MODDTTM.UseSearchOrder = 0; 
+						oSchemaColumn_MODDTTM.ShowSearchOrder = 0;
+						oSchemaColumn_MODDTTM.DefaultValue = "";
+						oSchemaColumn_MODDTTM.HasCheckConstraint = false;
+						oTable.Columns.Add("MODDTTM", oSchemaColumn_MODDTTM);
 					
 
 // Column NAME
-						SchemaColumn column362_7 = new SchemaColumn();
-						column362_7.Name = "NAME"; 
-						column362_7.CommonID = "Name"; // MINOR (Business,Data,Datawindow) // 
-						column362_7.DataType = "V"; 
-						column362_7.ParentObject = oTable; 
-						column362_7.Length = 20; 
-						column362_7.UseSearchOrder = 1; 
-						column362_7.ShowSearchOrder = 1;
-						column362_7.DefaultValue = "";
-						column362_7.HasCheckConstraint = false;
-						column362_7.Key="UNIQUE";
+						SchemaColumn oSchemaColumn_NAME = new SchemaColumn();
+						oSchemaColumn_NAME.Name = "NAME"; 
+						oSchemaColumn_NAME.CommonID = "Name"; // MINOR (Business,Data,Datawindow) // 
+						oSchemaColumn_NAME.DataType = "V"; 
+						oSchemaColumn_NAME.ParentObject = oTable; 
+						oSchemaColumn_NAME.Length = 20; 
+						oSchemaColumn_NAME.UseSearchOrder = 1; 
+						oSchemaColumn_NAME.ShowSearchOrder = 1;
+						oSchemaColumn_NAME.DefaultValue = "";
+						oSchemaColumn_NAME.HasCheckConstraint = false;
+						oSchemaColumn_NAME.Key="UNIQUE";
 						oTable.UniqueConstraintColl.Add("Name");					
-						oTable.Columns.Add("NAME", column362_7);
+						oTable.Columns.Add("NAME", oSchemaColumn_NAME);
 					
 
 // Column SPLITACROSSYEARS
-						SchemaColumn column363_8 = new SchemaColumn();
-						column363_8.Name = "SPLITACROSSYEARS"; 
-						column363_8.CommonID = "SplitAcrossYears"; // MINOR (Business,Data,Datawindow) // 
-						column363_8.DataType = "V"; 
-						column363_8.ParentObject = oTable; 
-						column363_8.Length = 1; 
-						column363_8.UseSearchOrder = 0; 
-						column363_8.ShowSearchOrder = 0;
-						column363_8.DefaultValue = "N";
-						column363_8.HasCheckConstraint = true;
-						oTable.Columns.Add("SPLITACROSSYEARS", column363_8);
+						SchemaColumn oSchemaColumn_SPLITACROSSYEARS = new SchemaColumn();
+						oSchemaColumn_SPLITACROSSYEARS.Name = "SPLITACROSSYEARS"; 
+						oSchemaColumn_SPLITACROSSYEARS.CommonID = "SplitAcrossYears"; // MINOR (Business,Data,Datawindow) // 
+						oSchemaColumn_SPLITACROSSYEARS.DataType = "V"; 
+						oSchemaColumn_SPLITACROSSYEARS.ParentObject = oTable; 
+						oSchemaColumn_SPLITACROSSYEARS.Length = 1; 
+						oSchemaColumn_SPLITACROSSYEARS.UseSearchOrder = 0; 
+						oSchemaColumn_SPLITACROSSYEARS.ShowSearchOrder = 0;
+						oSchemaColumn_SPLITACROSSYEARS.DefaultValue = "N";
+						oSchemaColumn_SPLITACROSSYEARS.HasCheckConstraint = true;
+						oTable.Columns.Add("SPLITACROSSYEARS", oSchemaColumn_SPLITACROSSYEARS);
 					m_SchemaTable = oTable; // MINOR (Business,Data) // 
 					}
 				}
