@@ -65,40 +65,40 @@ namespace Welririx.AssetManagement.AssetAnalysis
 				switch(name.ToUpper())
 				{
 				case "ADDBY":
-					retval = (int) 0;
+					retval = 0;
 					break;
 				case "ADDDTTM":
-					retval = (int) 1;
+					retval = 1;
 					break;
 				case "ASSETBUDGETCATEGORYKEY":
-					retval = (int) 2;
+					retval = 2;
 					break;
 				case "ASSETBUDGETDEFNKEY":
-					retval = (int) 3;
+					retval = 3;
 					break;
 				case "BUDGETAMOUNT":
-					retval = (int) 4;
+					retval = 4;
 					break;
 				case "BUDGETYEAR":
-					retval = (int) 5;
+					retval = 5;
 					break;
 				case "CATEGORYORDER":
-					retval = (int) 6;
+					retval = 6;
 					break;
 				case "DESCRIPTION":
-					retval = (int) 7;
+					retval = 7;
 					break;
 				case "FUNDINGFORMULA":
-					retval = (int) 8;
+					retval = 8;
 					break;
 				case "MODBY":
-					retval = (int) 9;
+					retval = 9;
 					break;
 				case "MODDTTM":
-					retval = (int) 10;
+					retval = 10;
 					break;
 				case "NAME":
-					retval = (int) 11;
+					retval = 11;
 					break;
 				default:
 					break;

@@ -567,7 +567,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 
                 if (_needsAnalysisBaseData.PRIMARYMODEL == NullDefault.IntDefault)
                 {
-                    _needsAnalysisBaseData.PRIMARYMODEL = ((int)1);
+                    _needsAnalysisBaseData.PRIMARYMODEL = 1;
                     _needsAnalysisBaseData.SetNotNull("PRIMARYMODEL");
                 }
                 
@@ -603,7 +603,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 if ((value == null) || ((IDecisionModelBase)value).DecisionModelKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.AssetAnalysis.DecisionModel", "PrimaryModel");
-                    _needsAnalysisBaseData.PRIMARYMODEL = ((int)1);
+                    _needsAnalysisBaseData.PRIMARYMODEL = 1;
                 }
                 else
                 {
@@ -683,7 +683,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 
                 if (_needsAnalysisBaseData.SECONDARYMODEL == NullDefault.IntDefault)
                 {
-                    _needsAnalysisBaseData.SECONDARYMODEL = ((int)1);
+                    _needsAnalysisBaseData.SECONDARYMODEL = 1;
                     _needsAnalysisBaseData.SetNotNull("SECONDARYMODEL");
                 }
                 
@@ -719,7 +719,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                 if ((value == null) || ((IDecisionModelBase)value).DecisionModelKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.AssetAnalysis.DecisionModel", "SecondaryModel");
-                    _needsAnalysisBaseData.SECONDARYMODEL = ((int)1);
+                    _needsAnalysisBaseData.SECONDARYMODEL = 1;
                 }
                 else
                 {

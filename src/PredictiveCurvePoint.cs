@@ -31,28 +31,28 @@ namespace Welririx.AssetManagement.AssetAnalysis {
 				if ((double)GetProperty("XValue") < (double)Parent.Parent.GetProperty("MinXValue"))
 				{
 					returnResult = returnResult + returnResult.Add(
-						new Result((long)21, ResultSeverity.Error | ResultSeverity.Undisplayed
+						new Result(21, ResultSeverity.Error | ResultSeverity.Undisplayed
 						, Welririx.Core.ServerApplication.Strings.LoadLocalString
 							("XValueLessThanMin", this)));
 				}
 				if ((double)GetProperty("XValue") > (double)Parent.Parent.GetProperty("MaxXValue"))
 				{
 					returnResult = returnResult + returnResult.Add(
-						new Result((long)21, ResultSeverity.Error | ResultSeverity.Undisplayed
+						new Result(21, ResultSeverity.Error | ResultSeverity.Undisplayed
 						, Welririx.Core.ServerApplication.Strings.LoadLocalString
 							("XValueGreaterThanMax", this)));
 				}
 				if ((double)GetProperty("YValue") < (double)Parent.Parent.GetProperty("MinYValue"))
 				{
 					returnResult = returnResult + returnResult.Add(
-						new Result((long)21, ResultSeverity.Error | ResultSeverity.Undisplayed
+						new Result(21, ResultSeverity.Error | ResultSeverity.Undisplayed
 						, Welririx.Core.ServerApplication.Strings.LoadLocalString
 							("YValueLessThanMin", this)));
 				}
 				if ((double)GetProperty("YValue") > (double)Parent.Parent.GetProperty("MaxYValue"))
 				{
 					returnResult = returnResult + returnResult.Add(
-						new Result((long)21, ResultSeverity.Error | ResultSeverity.Undisplayed
+						new Result(21, ResultSeverity.Error | ResultSeverity.Undisplayed
 						, Welririx.Core.ServerApplication.Strings.LoadLocalString
 							("YValueGreaterThanMax", this)));
 				}
@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
 				catch (Exception e)
 				{
 					returnValue += RollBackTransaction("A_1141_8927");
-					returnValue += new Result((long)2031, ResultSeverity.Critical, e);
+					returnValue += new Result(2031, ResultSeverity.Critical, e);
 				}
 			}
 
@@ -120,7 +120,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
 				catch (Exception e)
 				{
 					returnValue += RollBackTransaction("U_1141_8927");
-					returnValue += new Result((long)2032, ResultSeverity.Critical, e);
+					returnValue += new Result(2032, ResultSeverity.Critical, e);
 				}
 			}
 			return returnValue;
@@ -151,7 +151,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
 				catch (Exception e)
 				{
 					returnValue += RollBackTransaction("D_1141_8927");
-					returnValue += new Result((long)2033, ResultSeverity.Critical, e);
+					returnValue += new Result(2033, ResultSeverity.Critical, e);
 				}
 			}
 			return returnValue;
