@@ -173,7 +173,7 @@ namespace Welririx.AssetManagement.AssetAnalysis {
                     int intAssetKey = Converter.CastToInt(row["COMPKEY"]);
                     int intActivityKey = Converter.CastToInt(row["ACTIVITYKEY"]);
                     string strIsFunded = Converter.CastToString(row["ISFUNDED"]);
-                    int strYearFunded = Converter.CastToInt(row["FUNDINGYEAR"]);
+                    int intYearFunded = Converter.CastToInt(row["FUNDINGYEAR"]);
                     assetPresentConditionIndexValue = _assetPresentConditionIndexValues[intAssetKey];
 
                     dCurrentDeteriorated = assetPresentConditionIndexValue.Value;
@@ -183,8 +183,8 @@ namespace Welririx.AssetManagement.AssetAnalysis {
 
                     if (intActivityKey > 1) {
                         if (strIsFunded == "Y" || strIsFunded == "y") {
-                            if (strYearFunded > 1) {
-                                if (strYearFunded == intTempYear) {
+                            if (intYearFunded > 1) {
+                                if (intYearFunded == intTempYear) {
                                     res += GetIndexForFundedActivity(sIndex, intActivityKey, dtInspDate, dOriginalIndexValue, dOriginalIndexValue, out dCurrentDeteriorated);
                                 }
                             }
