@@ -711,7 +711,7 @@ namespace Welririx.AssetManagement.AssetAnalysis
                         oResult1.NeedsAnalysisResultKey = oAssetSegment.Results.Count + 1;
                         oAssetSegment.Results.Add(oResult1);
                     }
-                    oResult = ProcessDecisionPathResult(true, oNode, ref oPathCollection);
+                    oResult += ProcessDecisionPathResult(true, oNode, ref oPathCollection);
                     if (!oResult.IsSuccess)
                     {
                         if (oAssetSegment.ErrorLogMessage == "")

@@ -16,7 +16,7 @@ namespace AssetAnalysis.Tests
 	public static class ReportFormulas
 	{
 		// asset type: first target year and the next ones (from this year), cost, benefit; REPLACE costs four times more.
-		// The sidewalk (97) has none: its cost formula fails, which leaves it one result without an activity.
+		// The sidewalk (97) has none: its cost formula fails, which leaves it one result without an activity and fails the run.
 		private static readonly Dictionary<int, int[]> s_plan = new Dictionary<int, int[]>
 		{
 			{ 100, new[] { 0, 20, 1000, 5000 } }, { 120, new[] { 0, 20, 2000, 4000 } },
@@ -108,7 +108,7 @@ INSERT INTO Core.EVENTHANDLER (HANDLERKEY, HANDLERDISPLAYNAME, HANDLERCLASSNAME)
 			m_analysis = new NeedsAnalysis();
 			m_analysis.NeedsAnalysisKey = analysis.NeedsAnalysisKey;
 			m_analysis.LoadByKey();
-			Assert.True(m_analysis.RunProcess().IsSuccess);
+			Assert.StartsWith("The formula Cost failed", m_analysis.RunProcess().Description); // the sidewalk's
 		}
 
 		private static EventHandler Formula(int key)

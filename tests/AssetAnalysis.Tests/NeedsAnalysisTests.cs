@@ -432,9 +432,9 @@ INSERT INTO Core.EVENTHANDLER (HANDLERKEY, HANDLERDISPLAYNAME, HANDLERCLASSNAME)
 			NeedsAnalysis analysis = New("Years", model, null, 3, 0);
 			analysis.LogNoActivity = analysis.LogErrors = true;
 			Assert.True(analysis.Add().IsSuccess);
-			Assert.True(Run(analysis).IsSuccess);
+			Assert.Equal("The formula Overlay year only failed: no year for RECONSTRUCT", Run(analysis).Description);
 
-			// the reconstruction does not take the overlay's year
+			// the reconstruction does not take the overlay's year, and the run reports it
 			INeedsAnalysisSegment roadway = Segments(analysis)[0];
 			Assert.Equal("failed No Activity Specified", Plan(roadway));
 			Assert.Equal("The formula Overlay year only failed: no year for RECONSTRUCT", roadway.ErrorLogMessage);
